@@ -25,7 +25,7 @@ namespace MiniC_Cal
                 dics.Add(dic);
             }
 
-            bool bZhsc = new Common.IniFiles().GetLanguage();
+            bool bZhsc = new SP_assistant.Common.LanFiles().GetLanguage();
             string requestedCulture = "";
             if (bZhsc)
             {

@@ -1251,9 +1251,8 @@ namespace MiniC_Cal
                     EOSC = 4000000;//4M
                 }
 
-                // The EOSC list has no plain EOSC entry, yet indices 2 and 3 both give the
-                // undivided EOSC here, so each shown SYSCLK(EOSC/n) entry gets a divisor one step
-                // lower than its label.
+                // The EOSC list is IHRC, IHRC*2, SYSCLK(EOSC), SYSCLK(EOSC/2), SYSCLK(EOSC/4),
+                // SYSCLK(EOSC/8); each index gives the frequency its label names.
                 if (cb_PWMG_ClockSource.SelectedIndex == 0)
                 {
                     _f = IHRC;
@@ -1268,15 +1267,15 @@ namespace MiniC_Cal
                 }
                 else if (cb_PWMG_ClockSource.SelectedIndex == 3)
                 {
-                    _f = EOSC;
+                    _f = EOSC / 2;
                 }
                 else if (cb_PWMG_ClockSource.SelectedIndex == 4)
                 {
-                    _f = EOSC / 2;
+                    _f = EOSC / 4;
                 }
                 else if (cb_PWMG_ClockSource.SelectedIndex == 5)
                 {
-                    _f = EOSC / 4;
+                    _f = EOSC / 8;
                 }
                 else
                 {

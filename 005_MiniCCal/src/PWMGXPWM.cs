@@ -199,4 +199,19 @@ namespace MiniC_Cal
         public double DB0 { get; set; }
         public int DB10_1 { get; set; }
     }
+    /// <summary>
+    /// The PWM generator passed to the PWMG calculations.
+    /// </summary>
+    enum TimerE
+    {
+        PWMG0
+    }
+    /// <summary>
+    /// 16bit:PWMGx, 32bit:LPWMGx
+    /// </summary>
+    enum Series
+    {
+        PWMGx,
+        LPWMGx
+    }
 }

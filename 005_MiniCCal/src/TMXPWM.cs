@@ -216,4 +216,12 @@ namespace MiniC_Cal
         public double S1 { get; set; }
         public double S2 { get; set; }
     }
+    /// <summary>
+    /// The timers the TM2/TM3 tab calculates for.
+    /// </summary>
+    enum Timer
+    {
+        TM2,
+        TM3
+    }
 }
