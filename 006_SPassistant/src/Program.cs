@@ -9,7 +9,7 @@ namespace SP_assistant
     {
         public static bool SetZh_cn = true;
         public static bool FirstRun = false;
-        public static IniFiles iniFiles = new IniFiles();
+        public static IniFiles iniFiles = new IniFiles(@"C:\Config\QuaraTec.ini");
         [STAThread]
         static void Main()
         {
