@@ -894,11 +894,11 @@ namespace IR_Analysis_Application
             for (int i = 0; i < Rdir1.Length; i++)
             {
                 DirectoryInfo d = Rdir1[i];
-                if (System.IO.File.Exists(path + "\\" + d + "\\FPPA IDE.exe"))
+                if (System.IO.File.Exists(path + "\\" + d.Name + "\\FPPA IDE.exe"))
                 {
 
                     IDE_Find_FLAG = true;
-                    IDEVersion.Items.Insert(0, d.ToString());
+                    IDEVersion.Items.Insert(0, d.Name);
                 }
             }
             // Assumes at least one IDE was found; with an empty list this assignment throws.

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -8,6 +10,44 @@ namespace IR_Analysis_Application
 {
     public partial class Form1 : Form
     {
+        #region 全局变量
+        //工程设置：扫描通道（1-6 / 1-12）、按键使能（"1"/"0"）与键值，下标0不用
+        string[] S08_IO_Data = new string[7];
+        string[] S08_KeyEn = Enumerable.Repeat("0", 16).ToArray();
+        string[] S08_Code_Value = Enumerable.Repeat("", 16).ToArray();
+        string[] S16_IO_Data = new string[13];
+        string[] S16_KeyEn = Enumerable.Repeat("0", 67).ToArray();
+        string[] S16_Code_Value = Enumerable.Repeat("", 67).ToArray();
+        string[] S08_ScanLine_Data = new string[7];
+        string[] S16_ScanLine_Data = new string[13];
+        bool Project_GenerateErr_FLAG = false;
+        string default_Title;
+        bool S08_ALLKey_ON_FLAG = false;
+        bool S16_ALLKey_ON_FLAG = false;
+        //IR_Watch
+        SerialPort sp;
+        bool UART_OpenFLAG = false;
+        bool IR_Watch_Mode_FLAG = false;
+        bool IRWatch_FirstDis_FLAG = false;
+        string Decode_Data;
+        int Decode_DataMode;
+        int Decode_Data_Count = 0;
+        int RecData_Count = 0;
+        List<string> Decode_Data_Storage = new List<string>();
+        string[] KeyData_Cache = new string[31];
+        string[] IRWatch_30KeyData = new string[30];
+        //子窗口：按键布局（Form4/Form5）、使用说明（Form2）、关于（Form3）
+        public static Form fm;
+        public static string[] juzhen_state = new string[13];
+        public static Form User_data_OpenFLAG;
+        public static Form About_OpenFLAG;
+        #endregion
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         #region 窗体加载
         private void Form1_Load(object sender, EventArgs e)
         {
