@@ -277,143 +277,7 @@ namespace IR_Analysis_Application
             {
                 try
                 {
-                    using (StreamReader sr = new StreamReader(openFileDialog.FileName, System.Text.Encoding.Default))
-                    {
-                        String[] InforMation_Before = System.IO.File.ReadAllLines(openFileDialog.FileName);
-
-                        // Each check compares the key name minus its first and last letter,
-                        // because the "-P" and "e：" markers consume them: "-Project_Name：X-"
-                        // yields "roject_Nam". Values end at the next "-", so a name containing
-                        // "-" loads truncated. Header lines use the full-width colon, data lines
-                        // the ASCII ":".
-                        if ("roject_Nam" == Search_string(InforMation_Before[0], "-P", "e：")) { Project_SaveName.Text = Search_string(InforMation_Before[0], "e：", "-"); }
-                        // The location runs from after "n：" to the last character and drops only
-                        // the closing "-". Unlike the other fields, a path may contain "-".
-                        if ("roject_Locatio" == Search_string(InforMation_Before[2], "-P", "n：")) { Project_SaveLocation.Text = InforMation_Before[2].Substring(InforMation_Before[2].IndexOf("n：", 0) + "n：".Length, InforMation_Before[2].Length - InforMation_Before[2].IndexOf("n：", 0) - "n：".Length - 1); }
-                        // Indices are applied without range checks. An out-of-range or non-numeric
-                        // value throws into the catch below, and the fields already set stay
-                        // changed.
-                        if ("nfrared_Protocol_SE" == Search_string(InforMation_Before[3], "-I", "L：")) { Infrared_Protocol_SEL.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[3], "L：", "-")); }
-                        if ("WM_H" == Search_string(InforMation_Before[4], "-P", "z：")) { PWM_Hz.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[4], "z：", "-")); }
-                        if ("WM_Dut" == Search_string(InforMation_Before[5], "-P", "y：")) { PWM_Duty.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[5], "y：", "-")); }
-                        // The MCU type is restored by text, while the other lists are restored by
-                        // index.
-                        if ("CU_Type_Lis" == Search_string(InforMation_Before[6], "-M", "t：")) { MCU_Type_List.Text = Search_string(InforMation_Before[6], "t：", "-"); }
-                        // Only the index before the first "-" is read; the package name written
-                        // after it is ignored.
-                        if ("CU_Package_Lis" == Search_string(InforMation_Before[7], "-M", "t：")) { MCU_Package_List.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[7], "t：", "-")); }
-
-                        int number_1;
-                        ComboBox comboBox;
-                        CheckBox checkBox;
-                        TextBox textBox;
-
-                        for (int i = 1; i < S08_IO_Data.Length; i++)//存储数据
-                        {
-                            S08_IO_Data[i] = Search_string(InforMation_Before[7 + i], ":", "-");
-                        }
-                        for (int i = 1; i < S08_KeyEn.Length; i++)
-                        {
-                            // Each key line holds the enable flag between ":" and "*" and the code
-                            // value between "*" and "-".
-                            S08_KeyEn[i] = Search_string(InforMation_Before[13 + i], ":", "*");
-                            S08_Code_Value[i] = Search_string(InforMation_Before[13 + i], "*", "-");
-                        }
-
-                        for (int i = 1; i < S16_IO_Data.Length; i++)//存储数据
-                        {
-                            S16_IO_Data[i] = Search_string(InforMation_Before[28 + i], ":", "-");
-                        }
-                        for (int i = 1; i < S16_KeyEn.Length; i++)
-                        {
-                            S16_KeyEn[i] = Search_string(InforMation_Before[40 + i], ":", "*");
-                            S16_Code_Value[i] = Search_string(InforMation_Before[40 + i], "*", "-");
-                        }
-                        sr.Close();
-
-                        foreach (Control control in ScanLine_Setting.Controls)
-                        {
-                            if (control is ComboBox)
-                            {
-                                comboBox = (ComboBox)control;
-                                // Scan-line combos carry their line number in the name, between
-                                // "ne" and "_S". IndexOf returns -1 for a saved pin that is not in
-                                // the list, which clears the selection.
-                                number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                                comboBox.SelectedIndex = comboBox.Items.IndexOf(S08_IO_Data[number_1]);
-                                // The handler is called with null sender and args after each
-                                // assignment, so it must not read them.
-                                Line_S08_SelectedIndexChanged(null, null);
-                            }
-                        }
-                        foreach (Control control in KeySetting_S08.Controls)
-                        {
-                            if (control is GroupBox)
-                            {
-                                foreach (Control control1 in (control as GroupBox).Controls)
-                                {
-                                    if (control1 is CheckBox)
-                                    {
-                                        checkBox = (CheckBox)control1;
-                                        number_1 = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
-                                        // Only the exact text "0" unchecks the key; any other
-                                        // value, including empty, checks it.
-                                        if (S08_KeyEn[number_1] == "0")
-                                        {
-                                            checkBox.Checked = false;
-                                        }
-                                        else
-                                        {
-                                            checkBox.Checked = true;
-                                        }
-                                    }
-                                    else if (control1 is TextBox)
-                                    {
-                                        textBox = (TextBox)control1;
-                                        textBox.Text = S08_Code_Value[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))];
-                                    }
-                                }
-                            }
-                        }
-
-                        foreach (Control control in ScanLine_Setting2.Controls)
-                        {
-                            if (control is ComboBox)
-                            {
-                                comboBox = (ComboBox)control;
-                                number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                                comboBox.SelectedIndex = comboBox.Items.IndexOf(S16_IO_Data[number_1]);
-                                Line_S16_SelectedIndexChanged(null, null);
-                            }
-                        }
-                        foreach (Control control in KeySetting_S16.Controls)
-                        {
-                            if (control is GroupBox)
-                            {
-                                foreach (Control control1 in (control as GroupBox).Controls)
-                                {
-                                    if (control1 is CheckBox)
-                                    {
-                                        checkBox = (CheckBox)control1;
-                                        number_1 = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
-                                        if (S16_KeyEn[number_1] == "0")
-                                        {
-                                            checkBox.Checked = false;
-                                        }
-                                        else
-                                        {
-                                            checkBox.Checked = true;
-                                        }
-                                    }
-                                    else if (control1 is TextBox)
-                                    {
-                                        textBox = (TextBox)control1;
-                                        textBox.Text = S16_Code_Value[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))];
-                                    }
-                                }
-                            }
-                        }
-                    }
+                    Config_File_Open(openFileDialog.FileName);
                     MessageBox.Show("配置文件读取成功！", "提示");
                 }
                 catch
@@ -434,66 +298,217 @@ namespace IR_Analysis_Application
             };
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string path = saveFileDialog.FileName;
-                // The writer wraps every header value in "-" markers, one field per line. The
-                // reader depends on both and on this line order. Project_Date is written but never
-                // read back.
-                string contents = "-Project_Name：" + Project_SaveName.Text + "-\r\n-Project_Date：" + DateTime.Now.ToString("yyyyMMddHHmm") + "-\r\n-"
-                    + "Project_Location：" + Project_SaveLocation.Text + "-\r\n-"
-                    + "Infrared_Protocol_SEL：" + Infrared_Protocol_SEL.SelectedIndex + "-\r\n-"
-                    + "PWM_Hz：" + PWM_Hz.SelectedIndex + "-\r\n-"
-                    + "PWM_Duty：" + PWM_Duty.SelectedIndex + "-\r\n-"
-                    + "MCU_Type_List：" + MCU_Type_List.Text + "-\r\n-"
-                    + "MCU_Package_List：" + MCU_Package_List.SelectedIndex + "-" + MCU_Package_List.Text + "\r\n";
+                Config_File_Save(saveFileDialog.FileName);
+                MessageBox.Show("配置文件保存成功！", "提示");
+            }
+        }
 
-                // Runs before the KeyEn and Code_Value arrays are written out below.
-                Save_KeyData(false);
+
+        /// <summary>
+        /// Reads a configuration file written by Config_File_Save back into the form.
+        /// </summary>
+        private void Config_File_Open(string FileName)
+        {
+            using (StreamReader sr = new StreamReader(FileName, System.Text.Encoding.Default))
+            {
+                String[] InforMation_Before = System.IO.File.ReadAllLines(FileName);
+
+                // Each check compares the key name minus its first and last letter,
+                // because the "-P" and "e：" markers consume them: "-Project_Name：X-"
+                // yields "roject_Nam". Values end at the next "-", so a name containing
+                // "-" loads truncated. Header lines use the full-width colon, data lines
+                // the ASCII ":".
+                if ("roject_Nam" == Search_string(InforMation_Before[0], "-P", "e：")) { Project_SaveName.Text = Search_string(InforMation_Before[0], "e：", "-"); }
+                // The location runs from after "n：" to the last character and drops only
+                // the closing "-". Unlike the other fields, a path may contain "-".
+                if ("roject_Locatio" == Search_string(InforMation_Before[2], "-P", "n：")) { Project_SaveLocation.Text = InforMation_Before[2].Substring(InforMation_Before[2].IndexOf("n：", 0) + "n：".Length, InforMation_Before[2].Length - InforMation_Before[2].IndexOf("n：", 0) - "n：".Length - 1); }
+                // Indices are applied without range checks. An out-of-range or non-numeric
+                // value throws into the catch below, and the fields already set stay
+                // changed.
+                if ("nfrared_Protocol_SE" == Search_string(InforMation_Before[3], "-I", "L：")) { Infrared_Protocol_SEL.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[3], "L：", "-")); }
+                if ("WM_H" == Search_string(InforMation_Before[4], "-P", "z：")) { PWM_Hz.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[4], "z：", "-")); }
+                if ("WM_Dut" == Search_string(InforMation_Before[5], "-P", "y：")) { PWM_Duty.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[5], "y：", "-")); }
+                // The MCU type is restored by text, while the other lists are restored by
+                // index.
+                if ("CU_Type_Lis" == Search_string(InforMation_Before[6], "-M", "t：")) { MCU_Type_List.Text = Search_string(InforMation_Before[6], "t：", "-"); }
+                // Only the index before the first "-" is read; the package name written
+                // after it is ignored.
+                if ("CU_Package_Lis" == Search_string(InforMation_Before[7], "-M", "t：")) { MCU_Package_List.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[7], "t：", "-")); }
+
                 int number_1;
                 ComboBox comboBox;
+                CheckBox checkBox;
+                TextBox textBox;
+
+                for (int i = 1; i < S08_IO_Data.Length; i++)//存储数据
+                {
+                    S08_IO_Data[i] = Search_string(InforMation_Before[7 + i], ":", "-");
+                }
+                for (int i = 1; i < S08_KeyEn.Length; i++)
+                {
+                    // Each key line holds the enable flag between ":" and "*" and the code
+                    // value between "*" and "-".
+                    S08_KeyEn[i] = Search_string(InforMation_Before[13 + i], ":", "*");
+                    S08_Code_Value[i] = Search_string(InforMation_Before[13 + i], "*", "-");
+                }
+
+                for (int i = 1; i < S16_IO_Data.Length; i++)//存储数据
+                {
+                    S16_IO_Data[i] = Search_string(InforMation_Before[28 + i], ":", "-");
+                }
+                for (int i = 1; i < S16_KeyEn.Length; i++)
+                {
+                    S16_KeyEn[i] = Search_string(InforMation_Before[40 + i], ":", "*");
+                    S16_Code_Value[i] = Search_string(InforMation_Before[40 + i], "*", "-");
+                }
+                sr.Close();
+
                 foreach (Control control in ScanLine_Setting.Controls)
                 {
                     if (control is ComboBox)
                     {
                         comboBox = (ComboBox)control;
+                        // Scan-line combos carry their line number in the name, between
+                        // "ne" and "_S". IndexOf returns -1 for a saved pin that is not in
+                        // the list, which clears the selection.
                         number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                        // Convert.ToString turns a null SelectedItem into an empty string, so an
-                        // unselected line saves the same as the blank entry.
-                        S08_IO_Data[number_1] = Convert.ToString(comboBox.SelectedItem);
+                        comboBox.SelectedIndex = comboBox.Items.IndexOf(S08_IO_Data[number_1]);
+                        // The handler is called with null sender and args after each
+                        // assignment, so it must not read them.
+                        Line_S08_SelectedIndexChanged(null, null);
                     }
                 }
+                foreach (Control control in KeySetting_S08.Controls)
+                {
+                    if (control is GroupBox)
+                    {
+                        foreach (Control control1 in (control as GroupBox).Controls)
+                        {
+                            if (control1 is CheckBox)
+                            {
+                                checkBox = (CheckBox)control1;
+                                number_1 = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
+                                // Only the exact text "0" unchecks the key; any other
+                                // value, including empty, checks it.
+                                if (S08_KeyEn[number_1] == "0")
+                                {
+                                    checkBox.Checked = false;
+                                }
+                                else
+                                {
+                                    checkBox.Checked = true;
+                                }
+                            }
+                            else if (control1 is TextBox)
+                            {
+                                textBox = (TextBox)control1;
+                                textBox.Text = S08_Code_Value[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))];
+                            }
+                        }
+                    }
+                }
+
                 foreach (Control control in ScanLine_Setting2.Controls)
                 {
                     if (control is ComboBox)
                     {
                         comboBox = (ComboBox)control;
                         number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                        S16_IO_Data[number_1] = Convert.ToString(comboBox.SelectedItem);
+                        comboBox.SelectedIndex = comboBox.Items.IndexOf(S16_IO_Data[number_1]);
+                        Line_S16_SelectedIndexChanged(null, null);
                     }
                 }
-                // Index 0 is never written or read; entries are numbered from 1 in both
-                // directions.
-                for (int i = 1; i < S08_IO_Data.Length; i++)//存储数据
+                foreach (Control control in KeySetting_S16.Controls)
                 {
-                    contents += "S08_IO_Data" + i + ":" + S08_IO_Data[i] + "-\r\n";
+                    if (control is GroupBox)
+                    {
+                        foreach (Control control1 in (control as GroupBox).Controls)
+                        {
+                            if (control1 is CheckBox)
+                            {
+                                checkBox = (CheckBox)control1;
+                                number_1 = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
+                                if (S16_KeyEn[number_1] == "0")
+                                {
+                                    checkBox.Checked = false;
+                                }
+                                else
+                                {
+                                    checkBox.Checked = true;
+                                }
+                            }
+                            else if (control1 is TextBox)
+                            {
+                                textBox = (TextBox)control1;
+                                textBox.Text = S16_Code_Value[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))];
+                            }
+                        }
+                    }
                 }
-                for (int i = 1; i < S08_KeyEn.Length; i++)
-                {
-                    contents += "S08_KeyEn" + i + ":" + S08_KeyEn[i] + "*" + S08_Code_Value[i] + "-\r\n";
-                }
-                for (int i = 1; i < S16_IO_Data.Length; i++)//存储数据
-                {
-                    contents += "S16_IO_Data" + i + ":" + S16_IO_Data[i] + "-\r\n";
-                }
-                for (int i = 1; i < S16_KeyEn.Length; i++)
-                {
-                    contents += "S16_KeyEn" + i + ":" + S16_KeyEn[i] + "*" + S16_Code_Value[i] + "-\r\n";
-                }
-
-                File.WriteAllText(path, contents);
-                MessageBox.Show("配置文件保存成功！", "提示");
             }
         }
 
+        /// <summary>
+        /// Writes the form's settings to a configuration file at path.
+        /// </summary>
+        private void Config_File_Save(string path)
+        {
+            // The writer wraps every header value in "-" markers, one field per line. The
+            // reader depends on both and on this line order. Project_Date is written but never
+            // read back.
+            string contents = "-Project_Name：" + Project_SaveName.Text + "-\r\n-Project_Date：" + DateTime.Now.ToString("yyyyMMddHHmm") + "-\r\n-"
+                + "Project_Location：" + Project_SaveLocation.Text + "-\r\n-"
+                + "Infrared_Protocol_SEL：" + Infrared_Protocol_SEL.SelectedIndex + "-\r\n-"
+                + "PWM_Hz：" + PWM_Hz.SelectedIndex + "-\r\n-"
+                + "PWM_Duty：" + PWM_Duty.SelectedIndex + "-\r\n-"
+                + "MCU_Type_List：" + MCU_Type_List.Text + "-\r\n-"
+                + "MCU_Package_List：" + MCU_Package_List.SelectedIndex + "-" + MCU_Package_List.Text + "\r\n";
+
+            // Runs before the KeyEn and Code_Value arrays are written out below.
+            Save_KeyData(false);
+            int number_1;
+            ComboBox comboBox;
+            foreach (Control control in ScanLine_Setting.Controls)
+            {
+                if (control is ComboBox)
+                {
+                    comboBox = (ComboBox)control;
+                    number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
+                    // Convert.ToString turns a null SelectedItem into an empty string, so an
+                    // unselected line saves the same as the blank entry.
+                    S08_IO_Data[number_1] = Convert.ToString(comboBox.SelectedItem);
+                }
+            }
+            foreach (Control control in ScanLine_Setting2.Controls)
+            {
+                if (control is ComboBox)
+                {
+                    comboBox = (ComboBox)control;
+                    number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
+                    S16_IO_Data[number_1] = Convert.ToString(comboBox.SelectedItem);
+                }
+            }
+            // Index 0 is never written or read; entries are numbered from 1 in both
+            // directions.
+            for (int i = 1; i < S08_IO_Data.Length; i++)//存储数据
+            {
+                contents += "S08_IO_Data" + i + ":" + S08_IO_Data[i] + "-\r\n";
+            }
+            for (int i = 1; i < S08_KeyEn.Length; i++)
+            {
+                contents += "S08_KeyEn" + i + ":" + S08_KeyEn[i] + "*" + S08_Code_Value[i] + "-\r\n";
+            }
+            for (int i = 1; i < S16_IO_Data.Length; i++)//存储数据
+            {
+                contents += "S16_IO_Data" + i + ":" + S16_IO_Data[i] + "-\r\n";
+            }
+            for (int i = 1; i < S16_KeyEn.Length; i++)
+            {
+                contents += "S16_KeyEn" + i + ":" + S16_KeyEn[i] + "*" + S16_Code_Value[i] + "-\r\n";
+            }
+
+            File.WriteAllText(path, contents);
+        }
 
         #endregion
 
@@ -579,9 +594,9 @@ namespace IR_Analysis_Application
             };
             if (fd.ShowDialog() == DialogResult.OK)
             {
-                // The trailing backslash is followed by "/" when file paths are built below;
-                // Windows accepts the doubled separator.
-                Project_SaveLocation.Text = fd.SelectedPath + "\\";
+                // The trailing separator is followed by "/" when file paths are built below;
+                // a doubled separator is accepted.
+                Project_SaveLocation.Text = fd.SelectedPath + Path.DirectorySeparatorChar;
             }
         }
         private void Project_Main_C()

@@ -24,6 +24,7 @@ namespace IR_Analysis_Application.Tests
             Environment.CurrentDirectory = Work;
             string layout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/padauk-tool/layout.sh"));
             Process.Start(new ProcessStartInfo("/bin/sh", "\"" + layout + "\" 0.98 1.00") { UseShellExecute = false }).WaitForExit();
+            Code_Library.IR_KeyDataLength = 8;   // static: as at start, whatever an earlier test chose
             Form = CreateForm1();
         }
 
@@ -34,7 +35,7 @@ namespace IR_Analysis_Application.Tests
             Directory.Delete(Work, true);
         }
 
-        static Form1 CreateForm1()
+        protected static Form1 CreateForm1()
         {
             Form1 form = new Form1();
             // A window handle, so that BeginInvoke works; the form is not shown and Load is not raised.
@@ -99,5 +100,19 @@ namespace IR_Analysis_Application.Tests
         }
 
         protected T Ctl<T>(string name) { return Get<T>(Form, name); }
+
+        /// <summary>A click as the user makes it; PerformClick does nothing on a form that is not shown.</summary>
+        protected void Click(string button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ctl<Control>(button), new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>A choice as the user makes it, which raises SelectionChangeCommitted.</summary>
+        protected void Choose(string combo, string item)
+        {
+            ComboBox box = Ctl<ComboBox>(combo);
+            box.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
     }
 }
