@@ -13,11 +13,11 @@ namespace SerialStandIn
     {
         readonly Process process;
 
-        public SerialDevice(string kind, int number)
+        public SerialDevice(string kind, string number)
         {
             PortName = "/dev/ttyUSB" + number;
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/serial/device.sh"));
-            process = Process.Start(new ProcessStartInfo("/bin/sh", "\"" + script + "\" " + kind + " " + number) { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("/bin/sh", "\"" + script + "\" " + kind + " '" + number + "'") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(PortName); i++)
                 Thread.Sleep(50);
         }

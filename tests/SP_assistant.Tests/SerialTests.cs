@@ -13,7 +13,7 @@ namespace SP_assistant.Tests
     {
         public class LoopbackDevice : IDisposable
         {
-            public readonly SerialDevice Device = new SerialDevice("loopback", 51);
+            public readonly SerialDevice Device = new SerialDevice("loopback", "51");
             public void Dispose() { Device.Dispose(); }
         }
 
