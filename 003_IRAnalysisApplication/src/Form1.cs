@@ -303,7 +303,6 @@ namespace IR_Analysis_Application
             }
         }
 
-
         /// <summary>
         /// Reads a configuration file written by Config_File_Save back into the form.
         /// </summary>
