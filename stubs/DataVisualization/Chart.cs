@@ -74,8 +74,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             g.SetClip(plot);
             foreach (Series s in Series)
             {
-                PointF[] pts = s.Points.Where(p => p.XValue >= xMin && p.XValue <= xMin + xSize)
-                    .Select(p => new PointF(px(p.XValue), py(p.YValues[0]))).ToArray();
+                DataPoint[] visible = s.Points.Where(p => p.XValue >= xMin && p.XValue <= xMin + xSize).ToArray();
+                PointF[] pts = visible.Select(p => new PointF(px(p.XValue), py(p.YValues[0]))).ToArray();
                 using (Pen pen = new Pen(s.Color, Math.Max(1, s.BorderWidth)))
                 using (Brush brush = new SolidBrush(s.Color))
                 {
@@ -90,7 +90,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     }
                 }
                 if (s.IsValueShownAsLabel)
-                    foreach (DataPoint p in s.Points.Where(p => p.XValue >= xMin && p.XValue <= xMin + xSize))
+                    foreach (DataPoint p in visible)
                         g.DrawString(p.YValues[0].ToString(), Font, Brushes.Black, px(p.XValue), py(p.YValues[0]) - 14);
             }
         }

@@ -26,6 +26,14 @@ static char *trim(char *s)
     return s;
 }
 
+/* The first character of a line that is not white space, or '\0' for a blank line. */
+static char first_char(const char *line)
+{
+    while (isspace((unsigned char)*line))
+        line++;
+    return *line;
+}
+
 /* Reads the file into lines[]; returns the count, or -1 when it cannot be opened. */
 static int read_lines(const char *file, char **lines)
 {
@@ -75,13 +83,13 @@ static int is_key(const char *line, const char *key, char *value)
 int GetPrivateProfileString(const char *section, const char *key, const char *def,
                             char *ret, int size, const char *file)
 {
-    char *lines[MAX_LINES], value[MAX_LINE], scratch[MAX_LINE];
+    char *lines[MAX_LINES], value[MAX_LINE];
     const char *found = def ? def : "";
     int n = read_lines(file, lines), i, in_section = 0, len;
     for (i = 0; i < n; i++) {
         if (is_section(lines[i], section))
             in_section = 1;
-        else if (trim(strcpy(scratch, lines[i]))[0] == '[')
+        else if (first_char(lines[i]) == '[')
             in_section = 0;
         else if (in_section && found != value && is_key(lines[i], key, value))
             found = value;
@@ -103,7 +111,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
 long WritePrivateProfileString(const char *section, const char *key, const char *val,
                                const char *file)
 {
-    char *lines[MAX_LINES], scratch[MAX_LINE], entry[MAX_LINE];
+    char *lines[MAX_LINES], entry[MAX_LINE];
     int n = read_lines(file, lines), i, start = -1, end = -1, at = -1;
     FILE *f;
     if (n < 0)
@@ -112,7 +120,7 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
         if (is_section(lines[i], section)) {
             start = i;
             end = n;
-        } else if (start >= 0 && end == n && trim(strcpy(scratch, lines[i]))[0] == '[') {
+        } else if (start >= 0 && end == n && first_char(lines[i]) == '[') {
             end = i;
         }
     }
@@ -121,7 +129,7 @@ long WritePrivateProfileString(const char *section, const char *key, const char 
             if (is_key(lines[i], key, NULL))
                 at = i;
         /* a new key goes after the section's last non-blank line */
-        while (end > start + 1 && trim(strcpy(scratch, lines[end - 1]))[0] == '\0')
+        while (end > start + 1 && first_char(lines[end - 1]) == '\0')
             end--;
     }
     snprintf(entry, sizeof entry, "%s=%s", key, val ? val : "");
