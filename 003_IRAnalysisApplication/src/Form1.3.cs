@@ -494,6 +494,7 @@ namespace IR_Analysis_Application
                                 if(rece[i] == 0xAA)
                                 {
                                     Decode_Data = "";
+                                    dis_temp = "";
                                     //协议类别： 0x01 NEC  0x02 PRC5  0x03 PRC6 
                                     switch (rece[i + 1])
                                     {

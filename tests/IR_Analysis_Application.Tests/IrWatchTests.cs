@@ -82,17 +82,21 @@ namespace IR_Analysis_Application.Tests
             Assert.False(Port.IsOpen);
         }
 
-        [Theory]
-        [InlineData(0, "00FF12ED", 1, 8, "协议：NEC 引导码：NULL 地址码：0x00FF 命令码：0x12ED 频率：38.000KHz")]
-        [InlineData(2, "2A35", 0, 6, "协议：PRC5 起始位：0x01 地址码：0x0A 命令码：0x35 频率：36.000KHz")]
-        [InlineData(3, "0F1E2D3C", 2, 7, "协议：PRC6 引导码：1E地址码：0x2D 命令码：0x3C 频率：40.000KHz")]
-        public void SentCodeComesBackDecoded(int protocol, string code, int hz, int answerBytes, string decoded)
+        [Fact]
+        public void SentCodesComeBackDecodedOneLineEach()
         {
             Connect(devices.Ir);
-            Send(protocol, code, hz);
-            Receive(answerBytes);
-            Assert.StartsWith("内容格式：接收时间+协议名+引导码+地址+命令+数据+频率\r\n1、", Display);
-            Assert.EndsWith(decoded, Display);
+            Send(0, "00FF12ED", 1);
+            Send(2, "2A35", 0);
+            Send(3, "0F1E2D3C", 2);
+            Receive(8 + 6 + 7);   // all three answers wait in one read
+            string[] lines = Display.Split(new[] { "\r\n" }, StringSplitOptions.None);
+            Assert.Equal("内容格式：接收时间+协议名+引导码+地址+命令+数据+频率", lines[0]);
+            Assert.Equal(new[] {
+                "1、协议：NEC 引导码：NULL 地址码：0x00FF 命令码：0x12ED 频率：38.000KHz",
+                "2、协议：PRC5 起始位：0x01 地址码：0x0A 命令码：0x35 频率：36.000KHz",
+                "3、协议：PRC6 引导码：1E地址码：0x2D 命令码：0x3C 频率：40.000KHz" },
+                lines.Skip(1).Select(l => l.Remove(2, "HH:mm:ss:fff: ".Length)));
         }
 
         [Fact]
