@@ -322,7 +322,7 @@ namespace IR_Analysis_Application
                 // the closing "-". Unlike the other fields, a path may contain "-".
                 if ("roject_Locatio" == Search_string(InforMation_Before[2], "-P", "n：")) { Project_SaveLocation.Text = InforMation_Before[2].Substring(InforMation_Before[2].IndexOf("n：", 0) + "n：".Length, InforMation_Before[2].Length - InforMation_Before[2].IndexOf("n：", 0) - "n：".Length - 1); }
                 // Indices are applied without range checks. An out-of-range or non-numeric
-                // value throws into the catch below, and the fields already set stay
+                // value throws into the caller's catch, and the fields already set stay
                 // changed.
                 if ("nfrared_Protocol_SE" == Search_string(InforMation_Before[3], "-I", "L：")) { Infrared_Protocol_SEL.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[3], "L：", "-")); }
                 if ("WM_H" == Search_string(InforMation_Before[4], "-P", "z：")) { PWM_Hz.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[4], "z：", "-")); }

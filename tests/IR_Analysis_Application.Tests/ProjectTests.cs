@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -227,9 +227,12 @@ namespace IR_Analysis_Application.Tests
             Ctl<ToolStripComboBox>("IDEVersion").SelectedItem = "0.98";
             Assert.EndsWith(" [IDE 0.98]", Form.Text);
             Assert.Equal(Get<string>(Form, "default_Title") + " [IDE 0.98]", Form.Text);
-            // Mono cannot start a program whose path holds backslashes, so the start itself fails here.
-            try { Call(Form, "Project_CMD_Process"); } catch (TargetInvocationException) { }
-            Assert.Equal(@"C:\PADAUK_Tool\0.98\FPPA IDE.exe", Code_Library.IDE_Location);
+            Ctl<TextBox>("Project_SaveLocation").Text = Location;
+            Call(Form, "Project_CMD_Process");
+            string log = "C:/PADAUK_Tool/0.98/FPPA IDE.log";   // the stand-in IDE records its arguments here
+            for (int i = 0; i < 200 && !(File.Exists(log) && File.ReadAllText(log).EndsWith("\n")); i++)
+                Thread.Sleep(10);
+            Assert.Equal("-c " + Location + "Remote\\Remote.PRJ\n", File.ReadAllText(log));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -54,6 +55,15 @@ namespace MiniC.CodeAssistant.Execute.Tests
         {
             execute.RunIDE("p.PRJ");
             Assert.Equal(@"C:\PADAUK_Tool\\FPPA IDE.exe", LocalIde());
+        }
+
+        [Fact]
+        public void RunIdeOpensTheFileInTheIdeAndWaits()
+        {
+            string layout = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/padauk-tool/layout.sh"));
+            Process.Start(new ProcessStartInfo("/bin/sh", "\"" + layout + "\" 0.98") { UseShellExecute = false }).WaitForExit();
+            execute.RunIDE("copy/main.c");
+            Assert.Equal("copy/main.c\n", File.ReadAllText("C:/PADAUK_Tool/0.98/FPPA IDE.log"));   // the stand-in IDE's record
         }
 
         [Fact]
