@@ -14,8 +14,8 @@ namespace WindowsFormsApp1
         /// <summary>
         /// Built in a field initializer, so the file is read before the constructor runs. Blank
         /// lines are dropped, so index 1 is the second non-empty line, and the language checks
-        /// below read it. If the file is missing the list is empty, and every languageCn[1] read
-        /// throws.
+        /// below read it. The constructor pads a missing or shorter file with empty lines, which
+        /// select English.
         /// </summary>
         List<string> languageCn = ReadFileOutList(AppDomain.CurrentDomain.BaseDirectory + @"en\Config.ini");
         String[] PFSName = new string[] { "PFS122", "PFS123", "PFS132", "PFS172", "PFS173" };
@@ -32,6 +32,7 @@ namespace WindowsFormsApp1
             // The culture must be set before InitializeComponent, because the designer loads each
             // control's text from the resources of the current UI culture. Trim and ToLower let a
             // line such as "x = True " still select Chinese.
+            while (languageCn.Count < 2) languageCn.Add("");
             if (languageCn[1].Trim().ToLower().EndsWith("true"))
             {
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh");
@@ -737,9 +738,8 @@ namespace WindowsFormsApp1
                         {
                             Ref_vol = ReferenceVoltage.Text;
                         }
-                        // Pin names are three characters long, so Substring(0, 3) only throws when
-                        // the pin is empty.
-                        if (MeasuredVoltage.Text.Substring(0, 3) == "ADC")
+                        // An empty pin matches neither prefix and gets the plain line.
+                        if (MeasuredVoltage.Text.StartsWith("ADC"))
                         {
                             richTextBox1.AppendText("\t$ ADCRGC " + Ref_vol + "," + MeasuredVoltage.Text + ";" + Environment.NewLine);
                         }
@@ -757,11 +757,11 @@ namespace WindowsFormsApp1
                         {
                             Ref_vol = ReferenceVoltage.Text;
                         }
-                        if (MeasuredVoltage.Text.Substring(0, 3) == "ADC")
+                        if (MeasuredVoltage.Text.StartsWith("ADC"))
                         {
                             richTextBox1.AppendText("\t$ ADCRGC " + Ref_vol + "," + MeasuredVoltage.Text + ";" + Environment.NewLine);
                         }
-                        else if (MeasuredVoltage.Text.Substring(0, 2) == "BG")
+                        else if (MeasuredVoltage.Text.StartsWith("BG"))
                         {
                             // A BG_ tap is written as ADC_BG followed by the tap. For example,
                             // with VDD as reference and BG_2V as input the line is "ADCRGC

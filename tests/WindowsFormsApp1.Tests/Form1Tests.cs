@@ -130,7 +130,7 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
-        public void LanguageFileFalseGivesEnglish()
+        public void LanguageFileFalseOrWithoutSettingGivesEnglish()
         {
             string ini = AppDomain.CurrentDomain.BaseDirectory + @"en\Config.ini";
             string shipped = File.ReadAllText(ini);
@@ -150,6 +150,12 @@ namespace WindowsFormsApp1.Tests
                     string code = ctl("richTextBox1").Text;
                     Assert.Contains("\t$ ADCM /2;", code);
                     Assert.Contains("//Please pay attention to other foot settings.", code);
+                }
+                File.WriteAllText(ini, "[Language]\n");
+                using (Form1 noSetting = new Form1())
+                {
+                    noSetting.Show();
+                    Assert.Equal("Enable", ((Control)typeof(Form1).GetField("ADCSwitch", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(noSetting)).Text);
                 }
             }
             finally
