@@ -66,7 +66,7 @@ namespace HID_Master
         /// <summary>
         /// Items are added in HID_deviceList order, so a list index is also an array index.
         /// HID_selectedDevice falls back to the first device only when no device matches VendorId
-        /// and ProductId.
+        /// and ProductId, and never while connected, so disconnect closes the opened device.
         /// </summary>
         private void RefreshDevices()
         {
@@ -97,7 +97,7 @@ namespace HID_Master
             //select first
             if (HID_deviceList.Length != 0)
             {
-                if (!Set)
+                if (!Set && Bt_Connect.Text == "OK")
                 {
                     HID_selectedDevice = HID_deviceList[0];
                 }
@@ -188,7 +188,7 @@ namespace HID_Master
 
         private void Bt_Connect_Click(object sender, EventArgs e)
         {
-            if (ListBox_Devices == null)
+            if (ListBox_Devices.SelectedIndex < 0 && Bt_Connect.Text == "OK")
             {
                 return;
             }
@@ -374,7 +374,7 @@ namespace HID_Master
             OutBytes[0] = 0x00;
             OutBytes[1] = (byte)bytes.Length;
             System.Array.Copy(bytes, 0, OutBytes, 2, bytes.Length);
-            return HID_selectedDevice.Write(OutBytes,1000);
+            return HID_selectedDevice != null && HID_selectedDevice.Write(OutBytes,1000);
 
         }
 
@@ -383,7 +383,7 @@ namespace HID_Master
 
             byte[] D;
 
-            if(!HID_selectedDevice.IsOpen)
+            if(HID_selectedDevice == null || !HID_selectedDevice.IsOpen)
             {
                 ListBox_Devices_MouseDoubleClick(MouseButtons.Left, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 1));
             }
@@ -391,8 +391,8 @@ namespace HID_Master
             if (this.RB_SHex.Checked == true)
             {
                 // Relies on the pair grouping from TB_Send_TextChanged. A trailing single digit
-                // becomes its own byte, so "0a 1b 2" sends 0A 1B 02.
-                string[] sArray = this.TB_Send.Text.Split(' ');
+                // becomes its own byte, so "0a 1b 2" sends 0A 1B 02; an empty box sends no payload.
+                string[] sArray = this.TB_Send.Text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 D = new byte[sArray.Length];
                 for (int i = 0; i < sArray.Length; i++)
                 {

@@ -87,6 +87,21 @@ namespace HID_Master.Tests
             connect.PerformClick();
             Assert.Equal("OK", connect.Text);
             Assert.True(Ctl<ListBox>("ListBox_Devices").Enabled);
+
+            // Neither device has the default ids: a refresh while connected keeps the opened one.
+            File.WriteAllText(deviceList, "046D C52B Second device\n1234 0001 Third device\n");
+            Ctl<Button>("Bt_Refresh").PerformClick();
+            Ctl<ListBox>("ListBox_Devices").SelectedIndex = 1;
+            connect.PerformClick();
+            HidLibrary.HidDevice third = (HidLibrary.HidDevice)typeof(MainFrom).GetField("HID_selectedDevice", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Ctl<Button>("Bt_Refresh").PerformClick();
+            connect.PerformClick();
+            Assert.False(third.IsOpen);
+
+            File.WriteAllText(deviceList, "");
+            Ctl<Button>("Bt_Refresh").PerformClick();
+            connect.PerformClick();
+            Assert.Equal("OK", connect.Text);
         }
 
         [Fact]
@@ -114,6 +129,8 @@ namespace HID_Master.Tests
             Send("AABBCC");
             Assert.Equal("Cancel", Ctl<Button>("Bt_Connect").Text);
             WaitFor(() => Received == "03 AA BB CC" + Environment.NewLine);
+            Send("");
+            WaitFor(() => Received == "03 AA BB CC" + Environment.NewLine + "00" + Environment.NewLine);
         }
 
         [Fact]
