@@ -289,9 +289,8 @@ namespace IR_Analysis_Application
                         if (S08_Code_Value[i] != "" && S08_KeyEn[i] == "1")
                         {
                             S08_Code_Value[i] = Key_HextoBin_Process(S08_Code_Value[i]);
-                            // The flag is never cleared in this loop, so once one key fails, every
-                            // later key is also added to Err_KeyID.
-                            if (Project_GenerateErr_FLAG)
+                            // A key whose conversion gives nothing is added to Err_KeyID.
+                            if (S08_Code_Value[i] == "")
                             {
                                 Err_KeyID = Err_KeyID + "按键" + i + "\r\n";
                             }
@@ -306,12 +305,17 @@ namespace IR_Analysis_Application
                         if (S16_Code_Value[i] != "" && S16_KeyEn[i] == "1")
                         {
                             S16_Code_Value[i] = Key_HextoBin_Process(S16_Code_Value[i]);
-                            if (Project_GenerateErr_FLAG)
+                            if (S16_Code_Value[i] == "")
                             {
                                 Err_KeyID = Err_KeyID + "按键" + i + "\r\n";
                             }
                         }
                     }
+                }
+                if (Err_KeyID != "")
+                {
+                    Project_GenerateErr_FLAG = true;
+                    MessageBox.Show(Err_KeyID + "键值格式错误！！！");
                 }
             }
             #endregion
@@ -425,9 +429,7 @@ namespace IR_Analysis_Application
                         // relies on the CheckBox coming first in cts.Controls.
                         foreach (Control con in cts.Controls)
                         {
-                            // Once any key has set the error flag, later check boxes are not read,
-                            // and their S16_KeyEn entries keep their earlier values.
-                            if (con is CheckBox && Project_GenerateErr_FLAG==false)
+                            if (con is CheckBox)
                             {
                                 Int32 key_id = Convert.ToInt32(Search_string(con.Name, "ey", "_C"));
                                 CheckBox checkBox = (CheckBox)con;
@@ -516,10 +518,10 @@ namespace IR_Analysis_Application
                 // Parsing sits outside the try. Save_KeyData has already held each enabled code to
                 // IR_KeyDataLength characters, at most 8, so the value always fits a long.
                 long Get_Value_Int = long.Parse(Dequeue_Value, System.Globalization.NumberStyles.HexNumber);
-                // Convert.ToString drops leading zeros, so the bit count depends on the value:
-                // 0x00FF gives 8 bits, not 16. Indexing keyData past this count throws, and the
-                // catch below handles that.
-                string Get_Value = Convert.ToString(Get_Value_Int, 2);
+                // Padded to four bits for each hex digit typed, so leading zeros count: 0x00FF
+                // gives 16 bits. A run too short for the protocol makes indexing keyData past this
+                // count throw, and the catch below handles that.
+                string Get_Value = Convert.ToString(Get_Value_Int, 2).PadLeft(Dequeue_Value.Length * 4, '0');
 
                 string[] keyData = new string[Get_Value.Length];
                 #region 将字符串反向转存
@@ -550,8 +552,8 @@ namespace IR_Analysis_Application
                                 Output_String = Output_String + keyData[i];
                             }
                             // Zero-fills the top byte up to bit 31 when the value is shorter than
-                            // 32 bits. The loops below still need at least 24 bits (value 0x800000
-                            // or more), or keyData[16..23] throws.
+                            // 32 bits. The loops below still need at least 24 bits (six hex
+                            // digits), or keyData[16..23] throws.
                             if (Get_Value.Length < 32)
                             {
                                 for (int i = Get_Value.Length; i < 32; i++)
@@ -585,7 +587,7 @@ namespace IR_Analysis_Application
                             Output_String = Output_String + ";//0x" + Dequeue_Value;
                             break;
                         // Writes 13 bits: bits 5-12, then bits 0-4, each group LSB first. Bits
-                        // above 12 are not written. Values below 0x1000 throw at keyData[12].
+                        // above 12 are not written. Fewer than four digits throw at keyData[12].
                         case 1:   //Sherp
                             for (int i = 5; i < 13; i++)
                             {
@@ -602,7 +604,7 @@ namespace IR_Analysis_Application
 
                             break;
                         // These groups are MSB first: bits 10-6, then bits 5-0, 11 bits in all.
-                        // Example: 0x43F gives 0B10000_111111. Values below 0x400 throw at
+                        // Example: 0x43F gives 0B10000_111111. Fewer than three digits throw at
                         // keyData[10].
                         case 2:   //PRC5
                             for (int i = 10; i > 5; i--)
@@ -620,8 +622,8 @@ namespace IR_Analysis_Application
                             break;
                         case 3:   //PRC6
                             // Zero-fills the top group so it is always 4 bits (bits 19-16), MSB
-                            // first. Example: 0x100FF gives 0B0001_00000000_11111111. Values below
-                            // 0x8000 throw at keyData[15].
+                            // first. Example: 0x100FF gives 0B0001_00000000_11111111. Fewer than
+                            // four digits throw at keyData[15].
                             if (keyData.Length < 20)
                             {
                                 for (int i = 20 - keyData.Length; i > 0; i--)
@@ -659,7 +661,7 @@ namespace IR_Analysis_Application
                             Output_String = Output_String + ";//header前两位11已包含于库,0x" + Dequeue_Value;
 
                             break;
-                        // MSB first: bits 11-7, then bits 6-0. Values below 0x800 throw at
+                        // MSB first: bits 11-7, then bits 6-0. Fewer than three digits throw at
                         // keyData[11].
                         case 4:   //SIRC
                             for (int i = 11; i > 6; i--)
@@ -675,8 +677,8 @@ namespace IR_Analysis_Application
                             }
                             Output_String = Output_String + ";//0x" + Dequeue_Value;
                             break;
-                        // Three groups, each LSB first: bits 8-15, then 4-7, then 0-3. Values
-                        // below 0x8000 throw at keyData[15].
+                        // Three groups, each LSB first: bits 8-15, then 4-7, then 0-3. Fewer
+                        // than four digits throw at keyData[15].
                         case 5:   //KNRC，实际按键数据为[15-8，7-4，3-0]
                             for (int i = 8; i < 16; i++)
                             {
@@ -890,7 +892,7 @@ namespace IR_Analysis_Application
         {
             string path = "C:\\PADAUK_Tool";
             DirectoryInfo dir1 = new DirectoryInfo(path);
-            DirectoryInfo[] Rdir1 = dir1.GetDirectories();
+            DirectoryInfo[] Rdir1 = dir1.Exists ? dir1.GetDirectories() : new DirectoryInfo[0];
             for (int i = 0; i < Rdir1.Length; i++)
             {
                 DirectoryInfo d = Rdir1[i];
@@ -901,8 +903,8 @@ namespace IR_Analysis_Application
                     IDEVersion.Items.Insert(0, d.Name);
                 }
             }
-            // Assumes at least one IDE was found; with an empty list this assignment throws.
-            // GetDirectories above also throws when C:\PADAUK_Tool does not exist.
+            // With no IDE found the list stays empty and the title keeps no IDE suffix.
+            if (IDEVersion.Items.Count == 0) return;
             IDEVersion.SelectedIndex = 0;
             this.Text = default_Title + " [IDE " + IDEVersion.SelectedItem.ToString() + "]";
         }

@@ -366,10 +366,10 @@ namespace IR_Analysis_Application
                     }
                     else
                     {
-                        // With more than 15 codes, S16 is forced. Nothing is cleared on this path,
-                        // so boxes without an imported code keep their earlier text and check
-                        // state.
+                        // With more than 15 codes, S16 is forced, and the S16 keys are cleared
+                        // first, as on the path above.
                         MCU_Package_List.SelectedIndex = 2;
+                        ClearALLS16_Click(e, e);
                         //导入按键
                         foreach (Control control in KeySetting_S16.Controls)
                         {
@@ -409,8 +409,8 @@ namespace IR_Analysis_Application
                         }
                         MessageBox.Show("键值数大于15，已自动为您选择S16封装，请注意具体封装形式！");
                     }
+                    MessageBox.Show("键值导入成功，请注意左侧红外协议设置！");
                 }
-                MessageBox.Show("键值导入成功，请注意左侧红外协议设置！");
 
             }
             About_Key.Visible = true;
@@ -549,7 +549,7 @@ namespace IR_Analysis_Application
                                     // In collect mode each distinct code is kept once, and repeats
                                     // of a code already stored are ignored. Decode_Data_Count
                                     // picks the next empty slot on the page.
-                                    if (IR_Watch_Mode_FLAG)
+                                    if (IR_Watch_Mode_FLAG && Decode_Data != "")
                                     {
                                         if (!Decode_Data_Storage.Contains(Decode_Data))
                                         {
@@ -723,9 +723,9 @@ namespace IR_Analysis_Application
                     break;
                 case 3://PRC6
                     regular_pass += "03";
-                    if (regular_str2.Length != 8)
+                    if (regular_str2.Length != 6)
                     {
-                        MessageBox.Show("键值格式错误！\r\n8位16进制", "提示");
+                        MessageBox.Show("键值格式错误！\r\n6位16进制", "提示");
                         runout_flag = true;
                     }
                     break;

@@ -48,13 +48,14 @@ namespace IR_Analysis_Application {
         //设定输入数据仅限16进制格式(0~f)
         private void Key_Data_KeyPress(object sender, KeyPressEventArgs e) {
             // Character codes 97-102 are 'a'-'f', 65-70 are 'A'-'F' and 48-57 are '0'-'9'. Space,
-            // 8 (backspace) and 16 are also let through. Any other key brings up the warning box.
+            // 8 (backspace) and 16 are also let through. Any other key brings up the warning box
+            // and is refused.
             if((e.KeyChar >= 97 && e.KeyChar <= 102) || (e.KeyChar >= 65 && e.KeyChar <= 70) || (e.KeyChar >= 48 && e.KeyChar <= 57) || e.KeyChar == ' ' || e.KeyChar == 8 || e.KeyChar == 16) {
                 e.Handled = false;
             }
             else {
                 MessageBox.Show("请输入16进制字符组合(“0-9”“A-F”“a-f”)！", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                e.Handled = false;
+                e.Handled = true;
             }
         }
 
@@ -227,10 +228,7 @@ namespace IR_Analysis_Application {
             foreach (Control control in KeySetting_S16.Controls) {
                 if (control is GroupBox) {
                     foreach (Control controlNest in control.Controls) {
-                        // While Project_GenerateErr_FLAG is true, check boxes fall through to the
-                        // TextBox test and are left as they are. Text boxes are cleared whatever
-                        // the flag holds.
-                        if (controlNest is CheckBox && Project_GenerateErr_FLAG == false) {
+                        if (controlNest is CheckBox) {
                             int KeyNumber = Convert.ToInt32(Search_string(controlNest.Name, "ey", "_C"));
                             CheckBox keycheck = (CheckBox)controlNest;
                             keycheck.Checked = false;

@@ -63,32 +63,32 @@ namespace IR_Analysis_Application
             while (myQueue.Count != 0)
             {
                 string format16 = Convert.ToString(myQueue.Dequeue());  //出队列，16进制String格式
-                // Up to 16 hex digits fit in a long; 17 or more throw OverflowException here,
-                // outside the try below.
-                long format10 = long.Parse(format16, NumberStyles.HexNumber);    // 转换为10进制long格式（int会数据溢出）
-                // Leading zeros are dropped: "00FF" gives "11111111", 8 characters, so the length
-                // checks below see the trimmed width.
-                string format2 = Convert.ToString(format10, 2);    //转换为2进制String格式(10进制long格式转换为2进制String格式)
-
-                // 将String格式文本2进制数据转换为String数组元素
-                string[] codeString = new string[format2.Length];
-                // Reversed so codeString[i] is bit i: "6" gives "110", stored as {"0","1","1"}.
-                int codeIndex = format2.Length - 1;
-                for (int i = 0; i < format2.Length; i++)
-                {
-                    codeString[codeIndex--] = format2.Substring(i, 1);
-                }
-                // 接换行符
-                if (Output_KeyData.Text != "")
-                {
-                    Output_KeyData.Text += "\r\n";
-                }
-                // 接BO_
-                Output_KeyData.Text += "0B";
-
-                // 根据选择的协议加入符合其格式的”_“符号
                 try
                 {
+                    // Up to 16 hex digits fit in a long; 17 or more throw OverflowException here,
+                    // caught below.
+                    long format10 = long.Parse(format16, NumberStyles.HexNumber);    // 转换为10进制long格式（int会数据溢出）
+                    // Padded to four bits for each hex digit typed, so leading zeros count: "00FF"
+                    // gives 16 characters.
+                    string format2 = Convert.ToString(format10, 2).PadLeft(format16.Length * 4, '0');    //转换为2进制String格式(10进制long格式转换为2进制String格式)
+
+                    // 将String格式文本2进制数据转换为String数组元素
+                    string[] codeString = new string[format2.Length];
+                    // Reversed so codeString[i] is bit i: "6" gives "110", stored as {"0","1","1"}.
+                    int codeIndex = format2.Length - 1;
+                    for (int i = 0; i < format2.Length; i++)
+                    {
+                        codeString[codeIndex--] = format2.Substring(i, 1);
+                    }
+                    // 接换行符
+                    if (Output_KeyData.Text != "")
+                    {
+                        Output_KeyData.Text += "\r\n";
+                    }
+                    // 接BO_
+                    Output_KeyData.Text += "0B";
+
+                    // 根据选择的协议加入符合其格式的”_“符号
                     // Each case reads fixed bit indexes; a value with too few bits throws
                     // IndexOutOfRangeException, caught below.
                     switch (IR_Selet.SelectedIndex)

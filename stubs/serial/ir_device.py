@@ -6,18 +6,16 @@ It takes the send frames IR Watch writes, BB <protocol> <carrier Hz, 2 bytes> <d
 sends the code and answers with the AA frame its receiver reports for it:
   NEC  BB 01 f f d a a c c   ->  AA 01 a a c c f f        (address 2 bytes, command 2 bytes)
   RC5  BB 02 f f d s c       ->  AA 02 s c f f            (start bits + 5-bit address, command)
-  RC6  BB 03 f f d x h a c   ->  AA 03 h a c f f          (the low 24 bits: header, address, command)
+  RC6  BB 03 f f d h a c     ->  AA 03 h a c f f          (header, address, command)
 The carrier it reports is the one it was asked to send. Other bytes are skipped.
 """
 import os
 
-CODE_BYTES = {0x01: 4, 0x02: 2, 0x03: 4}
+CODE_BYTES = {0x01: 4, 0x02: 2, 0x03: 3}
 
 
 def answer(frame):
     protocol, carrier, code = frame[1], frame[2:4], frame[5:]
-    if protocol == 0x03:
-        code = code[1:]
     return bytes([0xAA, protocol]) + code + carrier
 
 

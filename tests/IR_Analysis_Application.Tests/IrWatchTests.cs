@@ -88,7 +88,7 @@ namespace IR_Analysis_Application.Tests
             Connect(devices.Ir);
             Send(0, "00FF12ED", 1);
             Send(2, "2A35", 0);
-            Send(3, "0F1E2D3C", 2);
+            Send(3, "1E2D3C", 2);
             Receive(8 + 6 + 7);   // all three answers wait in one read
             string[] lines = Display.Split(new[] { "\r\n" }, StringSplitOptions.None);
             Assert.Equal("内容格式：接收时间+协议名+引导码+地址+命令+数据+频率", lines[0]);
@@ -129,7 +129,7 @@ namespace IR_Analysis_Application.Tests
         [Theory]
         [InlineData(0, 1, 0, "00FF12ED", "BB01947003" + "00FF12ED")]
         [InlineData(2, 0, 2, "2A35", "BB028CA001" + "2A35")]
-        [InlineData(3, 2, 1, "0F1E2D3C", "BB039C4002" + "0F1E2D3C")]
+        [InlineData(3, 2, 1, "1E2D3C", "BB039C4002" + "1E2D3C")]
         public void SendFrameBytes(int protocol, int hz, int duty, string code, string frame)
         {
             Connect(devices.Loopback);

@@ -99,6 +99,7 @@ namespace IR_Analysis_Application.Tests
         [Theory]
         [InlineData(0, "FF00FE01", "0B11111111_00000000_01111111_10000000;//0xFF00FE01")]
         [InlineData(1, "1ABC", "0B10101011_00111;//0x1ABC")]
+        [InlineData(1, "0ABC", "0B10101010_00111;//0x0ABC")]
         [InlineData(2, "043F", "0B10000_111111;//0x043F")]
         [InlineData(3, "100FF", "0B0001_00000000_11111111;//header前两位11已包含于库,0x100FF")]
         [InlineData(4, "0FA5", "0B11111_0100101;//0x0FA5")]
@@ -217,6 +218,10 @@ namespace IR_Analysis_Application.Tests
                 Assert.Equal("0B10000_111111;//0x043F", Get<TextBox>(converter, "Output_KeyData").Text);
                 Get<Button>(converter, "Copy_KeyData").PerformClick();
                 Assert.Equal("0B10000_111111;//0x043F", Clipboard.GetText());
+                Get<ComboBox>(converter, "IR_Selet").SelectedIndex = 1;
+                Get<TextBox>(converter, "Input_KeyData").Text = "0ABC";
+                Get<Button>(converter, "Start_Process").PerformClick();
+                Assert.Equal("0B10101010_00111;//0x0ABC", Get<TextBox>(converter, "Output_KeyData").Text);
             }
         }
 

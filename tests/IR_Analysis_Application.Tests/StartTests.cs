@@ -11,7 +11,7 @@ namespace IR_Analysis_Application.Tests
         static string[] Items(ComboBox.ObjectCollection items) { return items.Cast<object>().Select(o => o.ToString()).ToArray(); }
 
         [Fact]
-        public void FormComesUpWithItsListsAndTheInstalledIdes()
+        public void FormComesUpWithItsListsAndTheInstalledIdesOrNone()
         {
             Assert.Equal("NEC协议", Ctl<ComboBox>("Infrared_Protocol_SEL").Text);
             Assert.Equal("38KHz", Ctl<ComboBox>("PWM_Hz").Text);
@@ -24,6 +24,13 @@ namespace IR_Analysis_Application.Tests
             Assert.Equal(new[] { "0.98", "1.00" }, Items(Ctl<ToolStripComboBox>("IDEVersion").Items).OrderBy(v => v));
             Assert.Equal(Form.Text, Get<string>(Form, "default_Title") + " [IDE " + Ctl<ToolStripComboBox>("IDEVersion").Text + "]");
             Assert.False(Ctl<TextBox>("Key1_Data").Enabled);
+
+            System.IO.Directory.Delete("C:\\PADAUK_Tool", true);
+            using (Form1 noIde = CreateForm1())
+            {
+                Assert.Empty(Get<ToolStripComboBox>(noIde, "IDEVersion").Items);
+                Assert.Equal(Get<string>(noIde, "default_Title"), noIde.Text);
+            }
         }
     }
 }
