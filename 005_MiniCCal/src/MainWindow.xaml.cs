@@ -1011,7 +1011,8 @@ namespace MiniC_Cal
 
             // This pattern is a character class, not a number pattern. It rejects any character
             // that is not a digit, '+', '.', '{', '0', ',', '1' or '}', so a few punctuation
-            // characters still get through and are caught when the text is parsed.
+            // characters still get through; the calculate handlers reject them with the duty
+            // message when they parse the text.
             if (System.Text.RegularExpressions.Regex.IsMatch(e.Text, "[^\\d+\\.{0,1}\\d+]+"))
             {
                 e.Handled = true;
@@ -1159,7 +1160,7 @@ namespace MiniC_Cal
                 cb_PWMGX_Timer.Focus();
                 return;
             }
-            if (tb_PWMG_PWMDuty.Text.Trim() == string.Empty || Convert.ToDouble(tb_PWMG_PWMDuty.Text) == 0 || Convert.ToDouble(tb_PWMG_PWMDuty.Text) > 100)
+            if (tb_PWMG_PWMDuty.Text.Trim() == string.Empty || !Double.TryParse(tb_PWMG_PWMDuty.Text, out double dutyValue) || dutyValue == 0 || dutyValue > 100)
             {
                 if (App.ObjZhSc == true)
                 {

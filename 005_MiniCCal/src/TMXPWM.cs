@@ -31,7 +31,8 @@ namespace MiniC_Cal
             }
             else
             {
-                R.TMB = Math.Round(Duty * cal_tmb - 1);
+                // Clamped to 0, as in the PWMG calculation, so a very small duty gives no -1.
+                R.TMB = Math.Max(0, Math.Round(Duty * cal_tmb - 1));
             }
 
             //分周比計算
