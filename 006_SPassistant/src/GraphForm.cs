@@ -260,25 +260,26 @@ namespace SP_assistant
         /// </summary>
         private void btn_SetChart_Click(object sender, EventArgs e)
         {
-            //The minimum value of the vertical axis is assigned to
-            Y_MinNum = Convert.ToInt32(tb_Y_MinNum.Text);
-            //The maximum value of the vertical axis is assigned to
-            Y_MaxNum = Convert.ToInt32(tb_Y_MaxNum.Text);
-            //Minimum display unit of vertical axis
-            Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
-            // Convert.ToInt32 throws FormatException on an empty or non-numeric box. The key
+            // An empty, non-numeric or too long box is refused like an inverted range. The key
             // filter admits only digit characters and backspace, so a minus sign cannot be typed
             // into these boxes.
-            X_Scale = Convert.ToInt32(tb_X_Scale.Text);
+            int min, max, scale;
             //Plausibility check
-            if ((Y_MaxNum - Y_MinNum) <= 0)
+            if (!int.TryParse(tb_Y_MinNum.Text, out min) || !int.TryParse(tb_Y_MaxNum.Text, out max)
+                || !int.TryParse(tb_X_Scale.Text, out scale) || (max - min) <= 0)
             {
-                // The fields were assigned before this check. After a rejection, Y_MinNum,
-                // Y_MaxNum, X_Scale and Y_Interval hold the entered values while the axes keep the
-                // old ones, and the shift and zoom buttons then start from the fields.
+                // The fields are assigned only after this check, so after a rejection they still
+                // match the axes, where the shift and zoom buttons start.
                 MessageBox.Show("Invalid setting!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            //The minimum value of the vertical axis is assigned to
+            Y_MinNum = min;
+            //The maximum value of the vertical axis is assigned to
+            Y_MaxNum = max;
+            //Minimum display unit of vertical axis
+            Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
+            X_Scale = scale;
 
             gChart.ChartAreas[0].AxisX.ScaleView.Size = X_Scale;                    //Visible size of the horizontal axis
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;                          //'Y' Set axis minimum
@@ -335,9 +336,9 @@ namespace SP_assistant
         private void btn_ClearShow_Click(object sender, EventArgs e)
         {
             // InitChart does not touch Record, so it is reset here. AddData plots at X = Record
-            // and then increments it, so the next sample lands at X = -1, just left of the (0, 0)
-            // seed points.
-            Record = -1;
+            // and then increments it, so the next sample lands at X = 0 with the (0, 0) seed
+            // points, as after an automatic clear.
+            Record = 0;
             InitChart();
         }
         #endregion
@@ -356,7 +357,9 @@ namespace SP_assistant
             // This widens the range: the minimum drops and the maximum rises by the step. The
             // check keeps the minimum at 0 or above. From 100..1000 with step 10 the range becomes
             // 90..1010 with interval 92, and from a minimum of 0 any positive step is rejected.
-            if ((Y_MinNum - Convert.ToInt32(tb_TurnValue.Text)) < 0)           //Lower limit not less than 0
+            // An empty step counts as 0 and changes nothing.
+            int.TryParse(tb_TurnValue.Text, out int step);
+            if ((Y_MinNum - step) < 0)           //Lower limit not less than 0
             {
                 if (Program.SetZh_cn)//Determine whether the language is Chinese, SetZh_cn as true for Chinese, false in English
                 {
@@ -368,8 +371,8 @@ namespace SP_assistant
                 }
                 return;
             }
-            Y_MinNum -= Convert.ToInt32(tb_TurnValue.Text);                   // Tuning  - 
-            Y_MaxNum += Convert.ToInt32(tb_TurnValue.Text);  
+            Y_MinNum -= step;                   // Tuning  - 
+            Y_MaxNum += step;  
 
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;                       //The minimum units of the vertical axis 
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;                          // 'Y' axis lower limit
@@ -387,8 +390,9 @@ namespace SP_assistant
         {
             // This narrows the range by the step at both ends, and the span must stay above twice
             // the step. From 0..10000 with step 10 it becomes 10..9990 with interval 998, and a
-            // step of 5000 or more is rejected there.
-            if ((Y_MaxNum - Y_MinNum) <= Convert.ToInt32(tb_TurnValue.Text) * 2)  //Keep the axis range positive
+            // step of 5000 or more is rejected there. An empty step counts as 0.
+            int.TryParse(tb_TurnValue.Text, out int step);
+            if ((Y_MaxNum - Y_MinNum) <= step * 2)  //Keep the axis range positive
             {
                 if (Program.SetZh_cn)//Determine whether the language is Chinese, SetZh_cn as true for Chinese, false in English
                 {
@@ -400,8 +404,8 @@ namespace SP_assistant
                 }
                 return;
             }
-            Y_MinNum += Convert.ToInt32(tb_TurnValue.Text);             // Tuning +
-            Y_MaxNum -= Convert.ToInt32(tb_TurnValue.Text); 
+            Y_MinNum += step;             // Tuning +
+            Y_MaxNum -= step; 
 
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;                 //The minimum units of the vertical axis
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;                    // 'Y' axis lower limit
@@ -523,14 +527,15 @@ namespace SP_assistant
         {
             // This moves both limits down by the step, so span and interval are unchanged. It is
             // refused if the minimum would fall below 0, so from 0..10000 any positive step is
-            // refused.
-            if ((Y_MinNum - Convert.ToInt32(tb_TurnValue.Text)) < 0)           //Lower limit not less than 0
+            // refused. An empty step counts as 0.
+            int.TryParse(tb_TurnValue.Text, out int step);
+            if ((Y_MinNum - step) < 0)           //Lower limit not less than 0
             {
                 MessageBox.Show("Invalid setting!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            Y_MinNum -= Convert.ToInt32(tb_TurnValue.Text);              
-            Y_MaxNum -= Convert.ToInt32(tb_TurnValue.Text);              
+            Y_MinNum -= step;              
+            Y_MaxNum -= step;              
 
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;                 //The minimum units of the vertical axis
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;                    // 'Y' axis lower limit
@@ -561,9 +566,10 @@ namespace SP_assistant
         private void btn_TurnDown_Click(object sender, EventArgs e)
         {
             // This moves both limits up by the step with no bound checked. Span and interval stay
-            // the same.
-            Y_MinNum += Convert.ToInt32(tb_TurnValue.Text);              
-            Y_MaxNum += Convert.ToInt32(tb_TurnValue.Text);
+            // the same. An empty step counts as 0.
+            int.TryParse(tb_TurnValue.Text, out int step);
+            Y_MinNum += step;              
+            Y_MaxNum += step;
 
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;                 //The unit of minimum value of the vertical axis
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;                    // 'Y' axis lower limit
@@ -782,7 +788,7 @@ namespace SP_assistant
                 tb_X_Scale.Text = "200";
             else tb_X_Scale.Text = config;
             // This applies the loaded text to the chart. The handler ignores sender and e, so null
-            // is passed. A stored value that is not a plain integer throws during form load.
+            // is passed. A stored value that is not a plain integer is refused with a message.
             btn_SetChart_Click(null, null);
 
             //To read the display field

@@ -95,8 +95,8 @@ namespace SP_assistant
                 gChart.Series.Add(sTest);
             }
             // do not change the order
-            gChart.ChartAreas[0].AxisY.Minimum = Convert.ToInt32(tb_Y_MinNum.Text);
-            gChart.ChartAreas[0].AxisY.Maximum = Convert.ToInt32(tb_Y_MaxNum.Text);
+            gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;
+            gChart.ChartAreas[0].AxisY.Maximum = Y_MaxNum;
             gChart.ChartAreas[0].AxisY.Interval = Y_Interval;
             // Shows 200 X units at a time; AddData scrolls this view to the newest point whenever
             // the size is positive.
@@ -144,14 +144,16 @@ namespace SP_assistant
         private void btn_SetChart_Click(object sender, EventArgs e)
         {
             // --- y axis exchange
-            Y_MinNum = Convert.ToInt32(tb_Y_MinNum.Text);
-            Y_MaxNum = Convert.ToInt32(tb_Y_MaxNum.Text);
-            // Rejects max <= min, so the axis range stays positive.
-            if ( (Y_MaxNum -  Y_MinNum) <= 0 )
+            int min, max;
+            // Rejects an empty or too long number and max <= min, so the axis range stays
+            // positive; the fields change only when the setting is accepted.
+            if (!int.TryParse(tb_Y_MinNum.Text, out min) || !int.TryParse(tb_Y_MaxNum.Text, out max) || (max - min) <= 0)
             {
                 MessageBox.Show("Invalid setting!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            Y_MinNum = min;
+            Y_MaxNum = max;
 
             // Ten grid steps across the range, e.g. 0..10000 gives 1000.
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
@@ -206,6 +208,8 @@ namespace SP_assistant
             }
             // clear
             InitChart();
+            // InitChart draws lines; the chosen chart type is applied again.
+            cb_SeriesChart_SelectedIndexChanged(null, null);
         }
 
         public void AddData(byte[] Data)
@@ -214,11 +218,12 @@ namespace SP_assistant
 
         private void btn_TurnSmall_Click(object sender, EventArgs e)
         {
-            int nubmer = 0;
+            // An empty value counts as 0 and changes nothing.
+            int.TryParse(tb_TurnValue.Text, out int nubmer);
 
             // Widens the range by the value at both ends, refused if the minimum would go below
             // zero. E.g. 1000..9000 with 500 gives 500..9500, interval 900.
-            if ((Y_MinNum - Convert.ToInt32(tb_TurnValue.Text)) < 0)
+            if ((Y_MinNum - nubmer) < 0)
             {
                 if (Program.SetZh_cn)
                 {
@@ -230,7 +235,6 @@ namespace SP_assistant
                 return;
             }
 
-            nubmer = Convert.ToInt32(tb_TurnValue.Text);
             Y_MinNum -= nubmer;
             Y_MaxNum += nubmer;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
@@ -242,11 +246,11 @@ namespace SP_assistant
 
         private void btn_TurnLarge_Click(object sender, EventArgs e)
         {
-            int nubmer = 0;
+            int.TryParse(tb_TurnValue.Text, out int nubmer);
             // Narrows the range by the value at both ends. Refusing when range <= 2 * value keeps
             // it positive: 0..10000 with 5000 is refused, with 1000 gives 1000..9000, interval
             // 800.
-            if ((Y_MaxNum - Y_MinNum) <= (Convert.ToInt32(tb_TurnValue.Text) * 2))
+            if ((Y_MaxNum - Y_MinNum) <= (nubmer * 2))
             {
                 if (Program.SetZh_cn)
                 {
@@ -257,7 +261,6 @@ namespace SP_assistant
                 MessageBox.Show("Fine tuning value is too large!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            nubmer = Convert.ToInt32(tb_TurnValue.Text);
             Y_MinNum += nubmer;
             Y_MaxNum -= nubmer;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
@@ -322,17 +325,16 @@ namespace SP_assistant
 
         private void btn_TurnUp_Click(object sender, EventArgs e)
         {
-            int nubmer = 0;
+            int.TryParse(tb_TurnValue.Text, out int nubmer);
 
             // Moves both bounds down by the value, refused if the minimum would go below zero. The
             // range and interval stay the same.
-            if ((Y_MinNum - Convert.ToInt32(tb_TurnValue.Text)) < 0)
+            if ((Y_MinNum - nubmer) < 0)
             {
                 MessageBox.Show("Invalid setting!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            nubmer = Convert.ToInt32(tb_TurnValue.Text);
             Y_MinNum -= nubmer;
             Y_MaxNum -= nubmer;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
@@ -344,10 +346,8 @@ namespace SP_assistant
 
         private void btn_TurnDown_Click(object sender, EventArgs e)
         {
-            int nubmer = 0;
-
             // Moves both bounds up by the value; the range and interval stay the same.
-            nubmer = Convert.ToInt32(tb_TurnValue.Text);
+            int.TryParse(tb_TurnValue.Text, out int nubmer);
             Y_MinNum +=  nubmer;
             Y_MaxNum +=  nubmer;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;

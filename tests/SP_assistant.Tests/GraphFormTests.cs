@@ -86,6 +86,9 @@ namespace SP_assistant.Tests
             Assert.Equal(new[] { 10.0, 10010, 1000 }, Range);
             Click("btn_TurnUp");
             Assert.Equal(new[] { 0.0, 10000, 1000 }, Range);
+            graph.tb_TurnValue.Text = "";
+            Click("btn_TurnDown");
+            Assert.Equal(new[] { 0.0, 10000, 1000 }, Range);
         }
 
         [Fact]
