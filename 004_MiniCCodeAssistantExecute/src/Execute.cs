@@ -38,6 +38,9 @@ namespace MiniC.CodeAssistant.Execute
                 p.StartInfo.RedirectStandardError = true;
                 p.StartInfo.CreateNoWindow = true;
                 p.Start();     //阻塞
+                // The output pipes are drained, so an IDE that writes much cannot block on them.
+                p.BeginOutputReadLine();
+                p.BeginErrorReadLine();
 
                 // Blocks the caller until the IDE closes.
                 p.WaitForExit();
