@@ -93,7 +93,7 @@ namespace HID_Master.Tests
             Ctl<Button>("Bt_Refresh").PerformClick();
             Ctl<ListBox>("ListBox_Devices").SelectedIndex = 1;
             connect.PerformClick();
-            HidLibrary.HidDevice third = (HidLibrary.HidDevice)typeof(MainFrom).GetField("HID_selectedDevice", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            HidLibrary.HidDevice third = Ctl<HidLibrary.HidDevice>("HID_selectedDevice");
             Ctl<Button>("Bt_Refresh").PerformClick();
             connect.PerformClick();
             Assert.False(third.IsOpen);
