@@ -35,11 +35,11 @@ namespace WindowsFormsApp1
             while (languageCn.Count < 2) languageCn.Add("");
             if (languageCn[1].Trim().ToLower().EndsWith("true"))
             {
-                Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh");
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh");
             }
             else
             {
-                Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
             InitializeComponent();
         }
@@ -50,7 +50,7 @@ namespace WindowsFormsApp1
         /// </summary>
         public static List<string> ReadFileOutList(string strPath)
         {
-            List<string> lRight = new List<string>();
+            List<string> lines = new List<string>();
             FileStream fs;
             try
             {
@@ -67,7 +67,7 @@ namespace WindowsFormsApp1
                     // the file do not change what index 1 refers to.
                     if (strLine != "" && strLine != null)
                     {
-                        lRight.Add(strLine);
+                        lines.Add(strLine);
                     }
                 //一直循环到文件最后一行，直到strLine值为空；
                 } while (strLine != null);
@@ -77,7 +77,7 @@ namespace WindowsFormsApp1
             {
                 MessageBox.Show("配置文件\"" + strPath + "\"不存在!!!", "err", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            return lRight;
+            return lines;
         }
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -87,7 +87,7 @@ namespace WindowsFormsApp1
         /// Shared Click handler for the five family radio buttons. It dispatches on the control's
         /// Name, so renaming a button in the designer sends it to the default branch.
         /// </summary>
-        private void radioButtonMirrorLightClick(object sender, EventArgs e)
+        private void radioButtonFamily_Click(object sender, EventArgs e)
         {
             RadioButton rb = sender as RadioButton;
             // Click can fire on a button that stays unchecked, so only the checked one rebuilds
@@ -469,7 +469,7 @@ namespace WindowsFormsApp1
             // characters.
             for (int i = 0; i < 5; i++)
             {
-                Sysclk.Items.Add("IHRC/" + (1 << ((i + 1))));
+                Sysclk.Items.Add("IHRC/" + (1 << (i + 1)));
             }
             // IHRC/16 is the default. Setting Text fires Sysclk_SelectedIndexChanged only when the
             // index actually changes.
@@ -498,17 +498,17 @@ namespace WindowsFormsApp1
                     // The Chinese form uses full-width parentheses.
                     if (languageCn[1].Trim().ToLower().EndsWith("true"))
                     {
-                        ClockSource.Items.Add("SYSCLK/" + (1 << (i)) + "（推荐）");
+                        ClockSource.Items.Add("SYSCLK/" + (1 << i) + "（推荐）");
                     }
                     else
                     {
-                        ClockSource.Items.Add("SYSCLK/" + (1 << (i)) + "(REC)");
+                        ClockSource.Items.Add("SYSCLK/" + (1 << i) + "(REC)");
                     }
                     ClockSource.Text = ClockSource.Items[i].ToString();
                 }
                 else
                 {
-                    ClockSource.Items.Add("SYSCLK/" + (1 << (i)));
+                    ClockSource.Items.Add("SYSCLK/" + (1 << i));
                 }
             }
         }
@@ -571,7 +571,7 @@ namespace WindowsFormsApp1
                     // Substring and lands in the catch below.
                     if (MeasuredVoltage.Text.Substring(0, 1) == "P")
                     {
-                        Byte strcpy = 0;
+                        Byte mask = 0;
                         // The third character is the bit number and the first two are the port.
                         // For example, "PB3" gives port PB and bit 3, which yields PBC, PBPH and
                         // PBDIER.
@@ -581,26 +581,26 @@ namespace WindowsFormsApp1
                         // example, count 3 gives 0xf7, and count 0 gives 0xfe.
                         for (int i = 0; i < 8; i++)
                         {
-                            strcpy = (byte)(strcpy >> 1);
+                            mask = (byte)(mask >> 1);
                             if (i != count)
                             {
-                                strcpy = (byte)(strcpy + 128);
+                                mask = (byte)(mask + 128);
                             }
                         }
                         // Lower-case hex without padding. The mask always has seven bits set, so
                         // it is at least 0x7f and always two digits.
-                        string ABC = Convert.ToString(strcpy, 16);
-                        richTextBox1.AppendText("\t" + MeasuredVoltage.Text.Substring(0, 2) + "C &= 0x" + ABC + ";" + Environment.NewLine);
-                        richTextBox1.AppendText("\t" + MeasuredVoltage.Text.Substring(0, 2) + "PH &= 0x" + ABC + ";" + Environment.NewLine);
+                        string maskHex = Convert.ToString(mask, 16);
+                        richTextBox1.AppendText("\t" + MeasuredVoltage.Text.Substring(0, 2) + "C &= 0x" + maskHex + ";" + Environment.NewLine);
+                        richTextBox1.AppendText("\t" + MeasuredVoltage.Text.Substring(0, 2) + "PH &= 0x" + maskHex + ";" + Environment.NewLine);
                         // Only these chips get the PL line in the generated code.
                         if (ChipName.Text == "PFS172" || ChipName.Text == "PFS173" || ChipName.Text == "PFS122" || ChipName.Text == "PFS123" || ChipName.Text == "PFC460" || ChipName.Text == "PMS171B")
                         {
-                            richTextBox1.AppendText("\t" + MeasuredVoltage.Text.Substring(0, 2) + "PL &= 0x" + ABC + ";" + Environment.NewLine);
+                            richTextBox1.AppendText("\t" + MeasuredVoltage.Text.Substring(0, 2) + "PL &= 0x" + maskHex + ";" + Environment.NewLine);
                         }
                         // No newline here, because the note appended next goes on the same output
                         // line.
                         richTextBox1.AppendText("\t$ " + MeasuredVoltage.Text.Substring(0, 2) + "DIER 0x00;");
-                        richTextBox1.SelectionColor = Color.Green; ;
+                        richTextBox1.SelectionColor = Color.Green;
                         if (languageCn[1].Trim().ToLower().EndsWith("true"))
                         {
                             richTextBox1.AppendText("//请注意其他脚位设置" + Environment.NewLine);
@@ -619,7 +619,7 @@ namespace WindowsFormsApp1
                                 richTextBox1.AppendText("\tPBPL &= 0xfd;" + Environment.NewLine);
                             }
                             richTextBox1.AppendText("\t$ PBDIER 0x00;");
-                            richTextBox1.SelectionColor = Color.Green; ;
+                            richTextBox1.SelectionColor = Color.Green;
                             if (languageCn[1].Trim().ToLower().EndsWith("true"))
                             {
                                 richTextBox1.AppendText("//请注意其他脚位设置" + Environment.NewLine);
@@ -661,8 +661,7 @@ namespace WindowsFormsApp1
                 {
 
                 }
-                bool ADCenable = ADCSwitch.Checked;   //ADC开关标签
-                if (ADCenable)
+                if (ADCSwitch.Checked)   //ADC开关标签
                 {
                     if (MeasuredVoltage.Text == "")
                     {
@@ -779,11 +778,11 @@ namespace WindowsFormsApp1
                 // integer division loses nothing.
                 if (ReferenceVoltage.Text == "VDD")
                 {
-                    richTextBox1.AppendText("\t.delay 200*" + (32 / (Convert.ToInt32(Sysclk.Text.Remove(0, 5)))) + ";" + Environment.NewLine);
+                    richTextBox1.AppendText("\t.delay 200*" + (32 / Convert.ToInt32(Sysclk.Text.Remove(0, 5))) + ";" + Environment.NewLine);
                 }
                 else
                 {
-                    richTextBox1.AppendText("\t.delay 500*" + (32 / (Convert.ToInt32(Sysclk.Text.Remove(0, 5)))) + ";" + Environment.NewLine);
+                    richTextBox1.AppendText("\t.delay 500*" + (32 / Convert.ToInt32(Sysclk.Text.Remove(0, 5))) + ";" + Environment.NewLine);
                 }
                 richTextBox1.AppendText("}" + Environment.NewLine);
                 // An 8-bit result reads ADCR into a byte. Wider results read ADCRH and ADCRL into
@@ -807,7 +806,7 @@ namespace WindowsFormsApp1
                 }
                 else
                 {
-                    richTextBox1.SelectionColor = Color.Green; ;
+                    richTextBox1.SelectionColor = Color.Green;
                     if (languageCn[1].Trim().ToLower().EndsWith("true"))
                     {
                         richTextBox1.AppendText("\t//data的高" + BitResolution.Text.Replace("bit", "") + "位为有效数字，即" + BitResolution.Text.Replace("bit", "") + "位ADC的值" + Environment.NewLine);

@@ -76,7 +76,7 @@ namespace WindowsFormsApp1
             resources.ApplyResources(this.radioButton5, "radioButton5");
             this.radioButton5.Name = "radioButton5";
             this.radioButton5.UseVisualStyleBackColor = true;
-            this.radioButton5.Click += new System.EventHandler(this.radioButtonMirrorLightClick);
+            this.radioButton5.Click += new System.EventHandler(this.radioButtonFamily_Click);
             // 
             // ChipName
             // 
@@ -96,21 +96,21 @@ namespace WindowsFormsApp1
             resources.ApplyResources(this.radioButton4, "radioButton4");
             this.radioButton4.Name = "radioButton4";
             this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.Click += new System.EventHandler(this.radioButtonMirrorLightClick);
+            this.radioButton4.Click += new System.EventHandler(this.radioButtonFamily_Click);
             // 
             // radioButton3
             // 
             resources.ApplyResources(this.radioButton3, "radioButton3");
             this.radioButton3.Name = "radioButton3";
             this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.Click += new System.EventHandler(this.radioButtonMirrorLightClick);
+            this.radioButton3.Click += new System.EventHandler(this.radioButtonFamily_Click);
             // 
             // radioButton2
             // 
             resources.ApplyResources(this.radioButton2, "radioButton2");
             this.radioButton2.Name = "radioButton2";
             this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.Click += new System.EventHandler(this.radioButtonMirrorLightClick);
+            this.radioButton2.Click += new System.EventHandler(this.radioButtonFamily_Click);
             // 
             // radioButton1
             // 
@@ -119,7 +119,7 @@ namespace WindowsFormsApp1
             this.radioButton1.Name = "radioButton1";
             this.radioButton1.TabStop = true;
             this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.Click += new System.EventHandler(this.radioButtonMirrorLightClick);
+            this.radioButton1.Click += new System.EventHandler(this.radioButtonFamily_Click);
             // 
             // groupBox2
             // 
