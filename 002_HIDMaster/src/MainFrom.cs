@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Security.Policy;
 using System.Windows.Forms;
 using HidLibrary;
 
@@ -52,13 +51,13 @@ namespace HID_Master
             RB_RHex.Select();
 
             int Index = 1;
-            int Index1 = 64 / 8;
+            int dataLength = 64 / 8;
             
             while (Index <= 8)
             {   
-                CbB_DataLength.Items.Add(Index1);
+                CbB_DataLength.Items.Add(dataLength);
                 Index = Index + 1;
-                Index1 = Index1 * 2;
+                dataLength = dataLength * 2;
             }
             CbB_DataLength.Text = "64";
         }
@@ -73,7 +72,7 @@ namespace HID_Master
             //copy updated array
             HID_deviceList = HidDevices.Enumerate().ToArray();
             ListBox_Devices.Items.Clear();
-            Boolean Set = false;
+            Boolean defaultDeviceListed = false;
 
             foreach (var item in HID_deviceList)
             {
@@ -88,7 +87,7 @@ namespace HID_Master
                 
                 if(item.Attributes.VendorId == VendorId && item.Attributes.ProductId == ProductId)
                 {
-                    Set = true;
+                    defaultDeviceListed = true;
 
                 }
                 ListBox_Devices.Items.Add(ItemString);
@@ -97,7 +96,7 @@ namespace HID_Master
             //select first
             if (HID_deviceList.Length != 0)
             {
-                if (!Set && Bt_Connect.Text == "OK")
+                if (!defaultDeviceListed && Bt_Connect.Text == "OK")
                 {
                     HID_selectedDevice = HID_deviceList[0];
                 }
@@ -115,7 +114,7 @@ namespace HID_Master
 
             if (Time_100ms > 30)
             {
-                toolTip1.SetToolTip(this.ListBox_Devices, ("")); // Clear
+                toolTip1.SetToolTip(this.ListBox_Devices, ""); // Clear
             }
             
         }
@@ -309,7 +308,7 @@ namespace HID_Master
                     // this handler, which then groups the digits in pairs.
                     while (IsValidHexInput(NewString) != "Hex")
                     {
-                        NewString = NewString.ToString().Replace(IsValidHexInput(NewString), "");
+                        NewString = NewString.Replace(IsValidHexInput(NewString), "");
                     }
                     TB_Send.Text = NewString;
                 }
@@ -321,7 +320,7 @@ namespace HID_Master
                     String NewString = TBSend;
                     while (IsValidAsciiInput(NewString) != "Ascii")
                     {
-                        NewString = NewString.ToString().Replace(IsValidAsciiInput(NewString), "");
+                        NewString = NewString.Replace(IsValidAsciiInput(NewString), "");
                     }
                     TB_Send.Text = NewString;
 
@@ -345,7 +344,7 @@ namespace HID_Master
                     return c.ToString();
                 }
             }
-            return ("Hex");
+            return "Hex";
         }
         String IsValidAsciiInput(String input)
         {
@@ -357,7 +356,7 @@ namespace HID_Master
                     return c.ToString();
                 }
             }
-            return ("Ascii");
+            return "Ascii";
         }
 
         void ReportNull(HidReport report)
@@ -373,7 +372,7 @@ namespace HID_Master
             byte[] OutBytes = new byte[bytes.Length + 2];
             OutBytes[0] = 0x00;
             OutBytes[1] = (byte)bytes.Length;
-            System.Array.Copy(bytes, 0, OutBytes, 2, bytes.Length);
+            Array.Copy(bytes, 0, OutBytes, 2, bytes.Length);
             return HID_selectedDevice != null && HID_selectedDevice.Write(OutBytes,1000);
 
         }
@@ -381,7 +380,7 @@ namespace HID_Master
         private void Bt_Send_Click(object sender, EventArgs e)
         {
 
-            byte[] D;
+            byte[] payload;
 
             if(HID_selectedDevice == null || !HID_selectedDevice.IsOpen)
             {
@@ -393,25 +392,25 @@ namespace HID_Master
                 // Relies on the pair grouping from TB_Send_TextChanged. A trailing single digit
                 // becomes its own byte, so "0a 1b 2" sends 0A 1B 02; an empty box sends no payload.
                 string[] sArray = this.TB_Send.Text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-                D = new byte[sArray.Length];
+                payload = new byte[sArray.Length];
                 for (int i = 0; i < sArray.Length; i++)
                 {
-                    D[i] = Convert.ToByte(sArray[i], 16);
+                    payload[i] = Convert.ToByte(sArray[i], 16);
                 }
             }
             else
             {
                 char[] charArray = this.TB_Send.Text.ToArray();             
-                D = new byte[charArray.Length];
+                payload = new byte[charArray.Length];
                 for (int i = 0; i < charArray.Length; i++)
                 {
                     // Convert.ToByte(char) throws above 255. The ASCII filter in
                     // TB_Send_TextChanged keeps characters at 0x7F or below.
-                    D[i] = Convert.ToByte(charArray[i]);
+                    payload[i] = Convert.ToByte(charArray[i]);
                 }
             }
 
-            HidSendBytes(D);
+            HidSendBytes(payload);
         }
 
         private void RB_SHex_CheckedChanged(object sender, EventArgs e)
