@@ -1,13 +1,6 @@
 namespace IR_Analysis_Application
 {
-    using System;
-    using System.Drawing;
     using System.Windows.Forms;
-    using System.Management;
-    using System.Windows;
-    using System.Windows.Media;
-    using System.Windows.Threading;
-    using System.Security.Cryptography;
 
     public partial class Form1 : Form
     {
