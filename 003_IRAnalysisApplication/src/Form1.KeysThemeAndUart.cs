@@ -1,8 +1,5 @@
-using Microsoft.Win32;
 using System;
 using System.Drawing;
-using System.Media;
-using System.Management;
 using System.Windows.Forms;
 using System.Diagnostics;
 
@@ -205,14 +202,12 @@ namespace IR_Analysis_Application {
                 if (control is GroupBox) {
                     foreach (Control controlNest in control.Controls) {
                         if (controlNest is CheckBox) {
-                            int KeyNumber = Convert.ToInt32(Search_string(controlNest.Name, "ey", "_C"));
                             CheckBox keycheck = (CheckBox)controlNest;
                             keycheck.Checked = false;
                         }
                     }
                     foreach (Control controlNest in control.Controls) {
                         if (controlNest is TextBox) {
-                            int KeyNumber = Convert.ToInt32(Search_string(controlNest.Name, "ey", "_D"));
                             TextBox textBox = (TextBox)controlNest;
                             textBox.Text = "";
                         }
@@ -229,12 +224,10 @@ namespace IR_Analysis_Application {
                 if (control is GroupBox) {
                     foreach (Control controlNest in control.Controls) {
                         if (controlNest is CheckBox) {
-                            int KeyNumber = Convert.ToInt32(Search_string(controlNest.Name, "ey", "_C"));
                             CheckBox keycheck = (CheckBox)controlNest;
                             keycheck.Checked = false;
                         }
-                        else if ((controlNest is TextBox)) {
-                            int KeyNumber = Convert.ToInt32(Search_string(controlNest.Name, "ey", "_D"));
+                        else if (controlNest is TextBox) {
                             TextBox textBox = (TextBox)controlNest;
                             textBox.Text = "";
                         }
@@ -244,8 +237,8 @@ namespace IR_Analysis_Application {
         }
 
         private void 键值生成ToolStripMenuItem_Click(object sender, EventArgs e) {
-            Form6 form4 = new Form6();
-            form4.Show();
+            Form6 keyCodeForm = new Form6();
+            keyCodeForm.Show();
         }
 
         /// <summary>
@@ -260,7 +253,7 @@ namespace IR_Analysis_Application {
         }
 
         private void toolStripStatusLabel1_Click(object sender, EventArgs e) {
-            System.Diagnostics.Process.Start("https://www.vendor-site.example/index");
+            Process.Start("https://www.vendor-site.example/index");
         }
 
         /// <summary>
@@ -323,12 +316,12 @@ namespace IR_Analysis_Application {
             if (UART_OpenFLAG)
             {
                 Uart_WorkLED.Text = "TRUE";
-                Uart_WorkLED.BackColor = System.Drawing.Color.LightGreen;
+                Uart_WorkLED.BackColor = Color.LightGreen;
             }
             else
             {
                 Uart_WorkLED.Text = "FALSE";
-                Uart_WorkLED.BackColor = System.Drawing.Color.Red;
+                Uart_WorkLED.BackColor = Color.Red;
             }
         }
 

@@ -107,7 +107,7 @@ namespace IR_Analysis_Application
             #region S08   6个按键通道、列信息检查
             string Err_KeyID = "";
             int Line_Num = 0;
-            int Chnnel_Num_Count = 0;
+            int KeyCode_Count = 0;
             // Index 0 is the S08 matrix with six scan lines, otherwise the S16 matrix with twelve.
             // MCU_Package_List_SelectedIndexChanged sets this index.
             if (MCU_Package_Key.SelectedIndex == 0)
@@ -158,17 +158,17 @@ namespace IR_Analysis_Application
                                     {
                                         TextBox textbox = (TextBox)con;
                                         // An enabled key with an empty code is listed as missing.
-                                        // Otherwise it counts toward Chnnel_Num_Count, which is
+                                        // Otherwise it counts toward KeyCode_Count, which is
                                         // compared below with what Line_Num scan lines allow.
                                         if (textbox.Text == "")
                                         {
                                             // The key number comes from the TextBox name through
                                             // Search_string with "ey" and "_D", so the control
                                             // names must keep that form.
-                                            Int32 p = Convert.ToInt32(Search_string(con.Name, "ey", "_D"));
-                                            Err_KeyID = Err_KeyID + "按键" + p + "\r\n";
+                                            Int32 key_id = Convert.ToInt32(Search_string(con.Name, "ey", "_D"));
+                                            Err_KeyID = Err_KeyID + "按键" + key_id + "\r\n";
                                         }
-                                        else Chnnel_Num_Count++;
+                                        else KeyCode_Count++;
                                         break;
                                     }
                                 }
@@ -183,7 +183,7 @@ namespace IR_Analysis_Application
             else
             {
                 Line_Num = 0;
-                Chnnel_Num_Count = 0;
+                KeyCode_Count = 0;
                 if (Line1_S16.SelectedIndex != -1 && Line1_S16.SelectedIndex != 0) Line_Num++;
                 if (Line2_S16.SelectedIndex != -1 && Line2_S16.SelectedIndex != 0) Line_Num++;
                 if (Line3_S16.SelectedIndex != -1 && Line3_S16.SelectedIndex != 0) Line_Num++;
@@ -231,10 +231,10 @@ namespace IR_Analysis_Application
                                         TextBox textbox = (TextBox)con;
                                         if (textbox.Text == "")
                                         {
-                                            Int32 p = Convert.ToInt32(Search_string(con.Name, "ey", "_D"));
-                                            Err_KeyID = Err_KeyID + "按键" + p + "\r\n";
+                                            Int32 key_id = Convert.ToInt32(Search_string(con.Name, "ey", "_D"));
+                                            Err_KeyID = Err_KeyID + "按键" + key_id + "\r\n";
                                         }
-                                        else Chnnel_Num_Count++;
+                                        else KeyCode_Count++;
                                         break;
                                     }
                                 }
@@ -255,7 +255,7 @@ namespace IR_Analysis_Application
 
             if (Project_GenerateErr_FLAG == false)
             {
-                if (Chnnel_Num_Count < 1)
+                if (KeyCode_Count < 1)
                 {
                     Project_GenerateErr_FLAG = true;
                     MessageBox.Show("请至少填入一个键值！");
@@ -265,7 +265,7 @@ namespace IR_Analysis_Application
             {
                 // Reached only with no earlier error, so Line_Num is at least 3 here.
                 // key_line_data needs entries up to 6 for S08 and up to 12 for S16.
-                if (Chnnel_Num_Count > key_line_data[Line_Num])
+                if (KeyCode_Count > key_line_data[Line_Num])
                 {
                     Project_GenerateErr_FLAG = true;
                     MessageBox.Show("行扫描通道数量不足！");
@@ -330,7 +330,7 @@ namespace IR_Analysis_Application
         {
             bool key_enable_check_flag = true;
             List<string> err_List = new List<string>();
-            string err_count = "";
+            string err_Message = "";
             bool get_Key_En_Flag = false;
             #region S08行扫描按键矩阵配置正确性检查
             if (MCU_Package_Key.SelectedIndex == 0)
@@ -396,19 +396,19 @@ namespace IR_Analysis_Application
                 {
                     // Sorts as strings, so key 10 is listed before key 2.
                     err_List.Sort();
-                    err_count = "";
+                    err_Message = "";
                     foreach (string key_Err in err_List)
                     {
-                        err_count = err_count + "Key" + key_Err + "\r\n";
+                        err_Message = err_Message + "Key" + key_Err + "\r\n";
                     }
                     // Appends a sample of IR_KeyDataLength x's, e.g. "xxxx" for Shar.
-                    err_count = err_count + "格式错误！\r\n" + IR_KeyDataLength + "位16进制\r\n例：";
+                    err_Message = err_Message + "格式错误！\r\n" + IR_KeyDataLength + "位16进制\r\n例：";
                     for (int i = 0; i < IR_KeyDataLength; i++)
                     {
-                        err_count = err_count + "x";
+                        err_Message = err_Message + "x";
                     }
 
-                    MessageBox.Show(err_count + "\r\n", "提示");
+                    MessageBox.Show(err_Message + "\r\n", "提示");
 
 
                 }
@@ -467,13 +467,13 @@ namespace IR_Analysis_Application
                 if (key_enable_check_flag == false && info_flag)
                 {
                     err_List.Sort();
-                    err_count = "";
+                    err_Message = "";
                     foreach (string key_Err in err_List)
                     {
-                        err_count = err_count + "Key" + key_Err + "\r\n";
+                        err_Message = err_Message + "Key" + key_Err + "\r\n";
                     }
 
-                    MessageBox.Show(err_count + "格式错误！\r\n" + IR_KeyDataLength + "位16进制", "提示");
+                    MessageBox.Show(err_Message + "格式错误！\r\n" + IR_KeyDataLength + "位16进制", "提示");
 
                 }
             }
@@ -496,14 +496,13 @@ namespace IR_Analysis_Application
             Queue keyword_Queue = new Queue();
 
             //实例化正则
-            System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"[0-9A-Fa-f]+", RegexOptions.IgnoreCase | RegexOptions.Singleline, TimeSpan.FromSeconds(2));
-            System.Text.RegularExpressions.MatchCollection mc;
+            Regex r = new Regex(@"[0-9A-Fa-f]+", RegexOptions.IgnoreCase | RegexOptions.Singleline, TimeSpan.FromSeconds(2));
             //进行匹配，返回调用者本身
-            mc = r.Matches(Input_String);
+            MatchCollection mc = r.Matches(Input_String);
 
 
             //强制性 遍历匹配结果
-            foreach (System.Text.RegularExpressions.Match m in mc)
+            foreach (Match m in mc)
             {
                 //保存结果到队列
                 keyword_Queue.Enqueue(m.Groups[0].Value);
@@ -731,7 +730,7 @@ namespace IR_Analysis_Application
             // Encoded as GB2312 rather than the StreamWriter default of UTF-8.
             TextWriter tw = new StreamWriter(path, false, Encoding.GetEncoding("GB2312"));
             tw.WriteLine("#ifndef\tIR_LIB_H");
-            tw.WriteLine("#define\tIR_LIB_H"); ;
+            tw.WriteLine("#define\tIR_LIB_H");
             tw.WriteLine("//======红外协议===========");
             tw.WriteLine("   IR_Protocol\t=>\t'" + Infrared_Protocol + "'");
             tw.WriteLine("                  //NEC\t//NEC协议");
@@ -800,11 +799,11 @@ namespace IR_Analysis_Application
                     {
                         if (i < 10)
                         {
-                            tw.WriteLine("   Const_EN_CH_Key" + Convert.ToString(i) + "   =>  1");
+                            tw.WriteLine("   Const_EN_CH_Key" + i + "   =>  1");
                         }
                         else
                         {
-                            tw.WriteLine("   Const_EN_CH_Key" + Convert.ToString(i) + "  =>  1");
+                            tw.WriteLine("   Const_EN_CH_Key" + i + "  =>  1");
                         }
                     }
                 }
@@ -817,11 +816,11 @@ namespace IR_Analysis_Application
                     {
                         if (i < 10)
                         {
-                            tw.WriteLine("   Const_EN_CH_Key" + Convert.ToString(i) + "   =>  1");
+                            tw.WriteLine("   Const_EN_CH_Key" + i + "   =>  1");
                         }
                         else
                         {
-                            tw.WriteLine("   Const_EN_CH_Key" + Convert.ToString(i) + "  =>  1");
+                            tw.WriteLine("   Const_EN_CH_Key" + i + "  =>  1");
                         }
                     }
                 }
@@ -844,11 +843,11 @@ namespace IR_Analysis_Application
                     {
                         if (i < 10)
                         {
-                            tw.WriteLine("   Key" + Convert.ToString(i) + "_Code_value   => " + Convert.ToString(S08_Code_Value[i]));
+                            tw.WriteLine("   Key" + i + "_Code_value   => " + S08_Code_Value[i]);
                         }
                         else
                         {
-                            tw.WriteLine("   Key" + Convert.ToString(i) + "_Code_value  => " + Convert.ToString(S08_Code_Value[i]));
+                            tw.WriteLine("   Key" + i + "_Code_value  => " + S08_Code_Value[i]);
                         }
 
                     }
@@ -862,11 +861,11 @@ namespace IR_Analysis_Application
                     {
                         if (i < 10)
                         {
-                            tw.WriteLine("   Key" + Convert.ToString(i) + "_Code_value   =>  " + Convert.ToString(S16_Code_Value[i]));
+                            tw.WriteLine("   Key" + i + "_Code_value   =>  " + S16_Code_Value[i]);
                         }
                         else
                         {
-                            tw.WriteLine("   Key" + Convert.ToString(i) + "_Code_value  =>  " + Convert.ToString(S16_Code_Value[i]));
+                            tw.WriteLine("   Key" + i + "_Code_value  =>  " + S16_Code_Value[i]);
                         }
 
                     }
@@ -896,7 +895,7 @@ namespace IR_Analysis_Application
             for (int i = 0; i < Rdir1.Length; i++)
             {
                 DirectoryInfo d = Rdir1[i];
-                if (System.IO.File.Exists(path + "\\" + d.Name + "\\FPPA IDE.exe"))
+                if (File.Exists(path + "\\" + d.Name + "\\FPPA IDE.exe"))
                 {
 
                     IDE_Find_FLAG = true;
@@ -953,7 +952,7 @@ namespace IR_Analysis_Application
             // The index order here must match the switch below: name i receives the resource of
             // case i.
             string[] Lib_Save_Name = new string[] { "NEC.srt", "Nokia_NRC17.srt", "Philips_RC5.srt", "Philips_RC6.srt", "Sherp.srt", "Sony_SIRC.srt" };
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < Lib_Save_Name.Length; i++)
             {
                 switch (i)
                 {

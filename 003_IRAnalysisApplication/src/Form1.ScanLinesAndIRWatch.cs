@@ -18,22 +18,21 @@ namespace IR_Analysis_Application
         /// </summary>
         private void Line_S08_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Every selection is read into temp before any list is cleared. Clearing a box's Items
-            // drops its selection, so a single pass would lose the choices of boxes already
+            // Every selection is read into selected before any list is cleared. Clearing a box's
+            // Items drops its selection, so a single pass would lose the choices of boxes already
             // rebuilt.
             int index;
-            string flag;
-            string[] temp = new string[7];
-            string[] cache = S08_ScanLine_Data;
+            string previous;
+            string[] selected = new string[7];
             foreach (Control control in ScanLine_Setting.Controls)
             {
                 if (control is ComboBox)
                 {
                     ComboBox comboBox = (ComboBox)control;
                     // The number between "ne" and "_S" in the box name is the scan line number. It
-                    // must parse as an integer from 0 to 6 to fit temp.
+                    // must parse as an integer from 0 to 6 to fit selected.
                     index = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                    temp[index] = Convert.ToString(comboBox.SelectedItem);
+                    selected[index] = Convert.ToString(comboBox.SelectedItem);
                 }
             }
             foreach (Control control in ScanLine_Setting.Controls)
@@ -42,7 +41,7 @@ namespace IR_Analysis_Application
                 {
                     ComboBox comboBox = (ComboBox)control;
                     index = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                    flag = Convert.ToString(comboBox.SelectedItem);
+                    previous = Convert.ToString(comboBox.SelectedItem);
                     comboBox.Items.Clear();
                     comboBox.Items.Add("");
                     comboBox.Items.Add("PA0");
@@ -59,9 +58,9 @@ namespace IR_Analysis_Application
                     // line can always be unassigned.
                     for (int i = 1; i < 7; i++)
                     {
-                        if (i != index&&temp[i]!=null)
+                        if (i != index&&selected[i]!=null)
                         {
-                            switch (temp[i])
+                            switch (selected[i])
                             {
                                 case "PA0":
                                     comboBox.Items.RemoveAt(comboBox.Items.IndexOf("PA0"));
@@ -89,10 +88,10 @@ namespace IR_Analysis_Application
                     }
                     // An index of 0 (the empty choice) or -1 (no longer offered) is not selected
                     // again. After Clear, such a box is left with no selection.
-                    int flag2 = comboBox.Items.IndexOf(flag);
-                    if (flag2 > 0)
+                    int previousIndex = comboBox.Items.IndexOf(previous);
+                    if (previousIndex > 0)
                     {
-                        comboBox.SelectedIndex = flag2;
+                        comboBox.SelectedIndex = previousIndex;
                     }
                 }
             }
@@ -101,16 +100,15 @@ namespace IR_Analysis_Application
         private void Line_S16_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index;
-            string flag;
-            string[] temp = new string[13];
-            string[] cache = S16_ScanLine_Data;
+            string previous;
+            string[] selected = new string[13];
             foreach (Control control in ScanLine_Setting2.Controls)
             {
                 if (control is ComboBox)
                 {
                     ComboBox comboBox = (ComboBox)control;
                     index = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                    temp[index] = Convert.ToString(comboBox.SelectedItem);
+                    selected[index] = Convert.ToString(comboBox.SelectedItem);
                 }
             }
             foreach (Control control in ScanLine_Setting2.Controls)
@@ -119,7 +117,7 @@ namespace IR_Analysis_Application
                 {
                     ComboBox comboBox = (ComboBox)control;
                     index = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                    flag = Convert.ToString(comboBox.SelectedItem);
+                    previous = Convert.ToString(comboBox.SelectedItem);
                     comboBox.Items.Clear();
                     comboBox.Items.Add("");
                     comboBox.Items.Add("PA0");
@@ -143,7 +141,7 @@ namespace IR_Analysis_Application
                     {
                         if (i != index)
                         {
-                            switch (temp[i])
+                            switch (selected[i])
                             {
                                 case "PA0":
                                     comboBox.Items.RemoveAt(comboBox.Items.IndexOf("PA0"));
@@ -193,10 +191,10 @@ namespace IR_Analysis_Application
                             }
                         }
                     }
-                    int flag2 = comboBox.Items.IndexOf(flag);
-                    if (flag2 > 0)
+                    int previousIndex = comboBox.Items.IndexOf(previous);
+                    if (previousIndex > 0)
                     {
-                        comboBox.SelectedIndex = flag2;
+                        comboBox.SelectedIndex = previousIndex;
                     }
                 }
             }
@@ -211,18 +209,18 @@ namespace IR_Analysis_Application
         /// </summary>
         private void S08_ALLKey_ON_Click(object sender, EventArgs e)
         {
-            CheckBox temp;
+            CheckBox checkBox;
             foreach (Control control in KeySetting_S08.Controls)
             {
                 if (control is GroupBox)
                 {
-                    foreach (Control contro2 in control.Controls)
+                    foreach (Control control2 in control.Controls)
                     {
-                        if (contro2 is CheckBox)
+                        if (control2 is CheckBox)
                         {
-                            temp = (CheckBox)contro2;
-                            if (!S08_ALLKey_ON_FLAG) { temp.Checked = true; }
-                            else { temp.Checked = false; }
+                            checkBox = (CheckBox)control2;
+                            if (!S08_ALLKey_ON_FLAG) { checkBox.Checked = true; }
+                            else { checkBox.Checked = false; }
                         }
                     }
                 }
@@ -239,24 +237,24 @@ namespace IR_Analysis_Application
         private void IR_Watch_OFF_Click(object sender, EventArgs e)
         {
             int KeyData_Count = 0;
-            TextBox temp;
-            CheckBox temp2;
+            TextBox textBox;
+            CheckBox checkBox;
             bool CheckBox_flag = false;
             //获取实际键值数量
-            foreach (Control con2 in IR_Watch_30Keys.Controls)
+            foreach (Control group in IR_Watch_30Keys.Controls)
             {
-                if (con2 is GroupBox)
+                if (group is GroupBox)
                 {
-                    foreach (Control con3 in con2.Controls)
+                    foreach (Control control in group.Controls)
                     {
-                        if (con3 is TextBox)
+                        if (control is TextBox)
                         {
-                            temp = (TextBox)con3;
-                            if (temp.Text != "") { KeyData_Count += 1; }
+                            textBox = (TextBox)control;
+                            if (textBox.Text != "") { KeyData_Count += 1; }
                             // KeyData_Cache is indexed by all the digits in the text box name. For
                             // example, a box named IRWatch_Key12 fills slot 12, so the cache needs
                             // room for slot 30.
-                            KeyData_Cache[Convert.ToInt32(Regex.Replace(temp.Name, "[^0-9]+", ""))] = temp.Text;
+                            KeyData_Cache[Convert.ToInt32(Regex.Replace(textBox.Name, "[^0-9]+", ""))] = textBox.Text;
                             // Only the first text box in each group is counted and cached.
                             break;
                         }
@@ -283,14 +281,14 @@ namespace IR_Analysis_Application
                             {
                                 if (control is GroupBox)
                                 {
-                                    foreach (Control contro2 in control.Controls)
+                                    foreach (Control control2 in control.Controls)
                                     {
-                                        if (contro2 is TextBox)
+                                        if (control2 is TextBox)
                                         {
-                                            temp = (TextBox)contro2;
-                                            if (KeyData_Cache[Convert.ToInt32(Regex.Replace(temp.Name, "[^0-9]+", ""))] != "")
+                                            textBox = (TextBox)control2;
+                                            if (KeyData_Cache[Convert.ToInt32(Regex.Replace(textBox.Name, "[^0-9]+", ""))] != "")
                                             {
-                                                temp.Text = KeyData_Cache[Convert.ToInt32(Regex.Replace(temp.Name, "[^0-9]+", ""))];
+                                                textBox.Text = KeyData_Cache[Convert.ToInt32(Regex.Replace(textBox.Name, "[^0-9]+", ""))];
                                                 CheckBox_flag = true;
                                             }
                                             else
@@ -302,12 +300,12 @@ namespace IR_Analysis_Application
                                     }
                                     if (CheckBox_flag)
                                     {
-                                        foreach (Control contro2 in control.Controls)
+                                        foreach (Control control2 in control.Controls)
                                         {
-                                            if (contro2 is CheckBox)
+                                            if (control2 is CheckBox)
                                             {
-                                                temp2 = (CheckBox)contro2;
-                                                temp2.Checked = true;
+                                                checkBox = (CheckBox)control2;
+                                                checkBox.Checked = true;
                                                 break;
                                             }
                                         }
@@ -327,17 +325,17 @@ namespace IR_Analysis_Application
                             {
                                 if (control is GroupBox)
                                 {
-                                    foreach (Control contro2 in control.Controls)
+                                    foreach (Control control2 in control.Controls)
                                     {
-                                        if (contro2 is TextBox)
+                                        if (control2 is TextBox)
                                         {
-                                            temp = (TextBox)contro2;
+                                            textBox = (TextBox)control2;
                                             // S16 key boxes numbered above 30 are skipped, because
                                             // the watch page holds at most 30 codes. The number
                                             // comes from between "ey" and "_D" in the box name.
-                                            if (Convert.ToInt32(Search_string(temp.Name, "ey", "_D")) < 31 && KeyData_Cache[Convert.ToInt32(Search_string(temp.Name, "ey", "_D"))] != "")
+                                            if (Convert.ToInt32(Search_string(textBox.Name, "ey", "_D")) < 31 && KeyData_Cache[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))] != "")
                                             {
-                                                temp.Text = KeyData_Cache[Convert.ToInt32(Search_string(temp.Name, "ey", "_D"))];
+                                                textBox.Text = KeyData_Cache[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))];
                                                 CheckBox_flag = true;
                                             }
                                             else
@@ -349,12 +347,12 @@ namespace IR_Analysis_Application
                                     }
                                     if (CheckBox_flag)
                                     {
-                                        foreach (Control contro2 in control.Controls)
+                                        foreach (Control control2 in control.Controls)
                                         {
-                                            if (contro2 is CheckBox)
+                                            if (control2 is CheckBox)
                                             {
-                                                temp2 = (CheckBox)contro2;
-                                                temp2.Checked = true;
+                                                checkBox = (CheckBox)control2;
+                                                checkBox.Checked = true;
                                                 break;
                                             }
                                         }
@@ -375,14 +373,14 @@ namespace IR_Analysis_Application
                         {
                             if (control is GroupBox)
                             {
-                                foreach (Control contro2 in control.Controls)
+                                foreach (Control control2 in control.Controls)
                                 {
-                                    if (contro2 is TextBox)
+                                    if (control2 is TextBox)
                                     {
-                                        temp = (TextBox)contro2;
-                                        if (Convert.ToInt32(Search_string(temp.Name, "ey", "_D")) < 31 && KeyData_Cache[Convert.ToInt32(Search_string(temp.Name, "ey", "_D"))] != "")
+                                        textBox = (TextBox)control2;
+                                        if (Convert.ToInt32(Search_string(textBox.Name, "ey", "_D")) < 31 && KeyData_Cache[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))] != "")
                                         {
-                                            temp.Text = KeyData_Cache[Convert.ToInt32(Search_string(temp.Name, "ey", "_D"))];
+                                            textBox.Text = KeyData_Cache[Convert.ToInt32(Search_string(textBox.Name, "ey", "_D"))];
                                             CheckBox_flag = true;
                                         }
                                         else
@@ -394,12 +392,12 @@ namespace IR_Analysis_Application
                                 }
                                 if (CheckBox_flag)
                                 {
-                                    foreach (Control contro2 in control.Controls)
+                                    foreach (Control control2 in control.Controls)
                                     {
-                                        if (contro2 is CheckBox)
+                                        if (control2 is CheckBox)
                                         {
-                                            temp2 = (CheckBox)contro2;
-                                            temp2.Checked = true;
+                                            checkBox = (CheckBox)control2;
+                                            checkBox.Checked = true;
                                             break;
                                         }
                                     }
@@ -427,7 +425,7 @@ namespace IR_Analysis_Application
             {
                 // Win32_PnPEntity lists every Plug and Play device. Only names containing "(COM"
                 // are kept, for example "USB Serial Port (COM3)".
-                using (ManagementObjectSearcher searcher = new System.Management.ManagementObjectSearcher("select * from Win32_PnPEntity"))
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("select * from Win32_PnPEntity"))
                 {
                     ManagementObjectCollection ports = searcher.Get();
 
@@ -463,7 +461,7 @@ namespace IR_Analysis_Application
             sp.RtsEnable = true;
             // A new SerialPort is made on every call, and the receive handler is attached to that
             // new instance.
-            sp.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(UART_DataReceived);// 接收事件
+            sp.DataReceived += new SerialDataReceivedEventHandler(UART_DataReceived);// 接收事件
         }
         //串口数据接收处理
         private void UART_DataReceived(object sender, SerialDataReceivedEventArgs eg)
@@ -516,14 +514,11 @@ namespace IR_Analysis_Application
                                             // For example, 0x2A gives binary "101010". The low
                                             // five digits "01010" give address 0x0A, and the
                                             // leading "1" gives start bits 0x01.
-                                            long x = long.Parse(rece[i + 2].ToString("X2"), System.Globalization.NumberStyles.HexNumber);
-                                            string str = System.Convert.ToString(x, 2);
-                                            string str2 = str.Substring(str.Length - 5, 5);//字符串截取
-                                            int shuju = Convert.ToInt32(str2, 2);
-                                            string str3 = str.Substring(0, str.Length - 5);//字符串截取
-                                            int shuju2 = Convert.ToInt32(str3, 2);
+                                            string str = Convert.ToString(rece[i + 2], 2);
+                                            int address = Convert.ToInt32(str.Substring(str.Length - 5, 5), 2);//字符串截取
+                                            int startBits = Convert.ToInt32(str.Substring(0, str.Length - 5), 2);//字符串截取
                                             //该字节低5位为地址码，其余高位为起始位
-                                            dis_temp += "协议：PRC5 起始位：0x" + shuju2.ToString("X2") + " 地址码：0x" + shuju.ToString("X2") + " 命令码：0x" + rece[i + 3].ToString("X2") 
+                                            dis_temp += "协议：PRC5 起始位：0x" + startBits.ToString("X2") + " 地址码：0x" + address.ToString("X2") + " 命令码：0x" + rece[i + 3].ToString("X2") 
                                                  + " 频率：" + ((rece[i + 4] * 256 + rece[i + 5]) / 1000.0).ToString("N3") + "KHz";
 
                                             // The stored code is the raw address byte plus the
@@ -672,125 +667,121 @@ namespace IR_Analysis_Application
         //发送信号
         private void Send_IR_Click(object sender, EventArgs e)
         {
-            int reset_num = 0;
-            bool runout_flag = false;
-            string regular_str = "";
-            string regular_pass = "";
-            string regular_str2 = "";
+            int code_start = 0;
+            bool stop_flag = false;
+            string item_text = "";
+            string frame = "";
+            string key_code = "";
             if (IRWatch_SendData.SelectedIndex == -1)
             {
-                regular_str2 = Convert.ToString(IRWatch_SendData.Text);
+                key_code = IRWatch_SendData.Text;
 
-                if (regular_str2 != "") regular_pass += regular_str2;
+                if (key_code != "") frame += key_code;
                 else
                 {
-                    runout_flag = true;
+                    stop_flag = true;
                     MessageBox.Show("发送键值为空！", "提示");
                 }
             }
             else
             {
-                regular_str = Convert.ToString(IRWatch_SendData.SelectedItem);
+                item_text = Convert.ToString(IRWatch_SendData.SelectedItem);
                 // List items have the form "按键N: code", built in IR_Watch_30Keys_DataChange. The
                 // code is everything after the first ": ".
-                reset_num = regular_str.IndexOf(": ", 0) + 2;
-                regular_str2 = regular_str.Substring(reset_num, regular_str.Length - reset_num);
+                code_start = item_text.IndexOf(": ", 0) + 2;
+                key_code = item_text.Substring(code_start, item_text.Length - code_start);
             }
             // The frame sent is "BB", one protocol byte, two bytes chosen by IR_Watch_Hz, one byte
             // chosen by IR_Watch_Duty, and then the key code as hex digits.
-            regular_pass = "BB";
+            frame = "BB";
             switch (IR_Watch_Protocol_SEL.SelectedIndex)//协议类型
             {
                 case 0://NEC协议
-                    regular_pass += "01";
-                    if (regular_str2.Length != 8)
+                    frame += "01";
+                    if (key_code.Length != 8)
                     {
                         MessageBox.Show("键值格式错误！\r\n8位16进制", "提示");
-                        runout_flag = true;
+                        stop_flag = true;
                     }
                     break;
                 case 1:
                     MessageBox.Show("暂时不支持该协议，请使用实际IC测试！\r\n后续更新支持，请耐心等待！", "提示");
-                    runout_flag = true;
+                    stop_flag = true;
                     break;
                 case 2://PRC5
-                    regular_pass += "02";
-                    if (regular_str2.Length != 4)
+                    frame += "02";
+                    if (key_code.Length != 4)
                     {
                         MessageBox.Show("键值格式错误！\r\n4位16进制", "提示");
-                        runout_flag = true;
+                        stop_flag = true;
                     }
                     break;
                 case 3://PRC6
-                    regular_pass += "03";
-                    if (regular_str2.Length != 6)
+                    frame += "03";
+                    if (key_code.Length != 6)
                     {
                         MessageBox.Show("键值格式错误！\r\n6位16进制", "提示");
-                        runout_flag = true;
+                        stop_flag = true;
                     }
                     break;
                 case 4:
                     MessageBox.Show("暂时不支持该协议，请使用实际IC测试！\r\n后续更新支持，请耐心等待！", "提示");
-                    runout_flag = true;
+                    stop_flag = true;
                     break;
                 case 5:
                     MessageBox.Show("暂时不支持该协议，请使用实际IC测试！\r\n后续更新支持，请耐心等待！", "提示");
-                    runout_flag = true;
+                    stop_flag = true;
                     break;
             }
-            if (!runout_flag)
+            if (!stop_flag)
             {
                 // If no frequency or duty entry is selected, nothing is appended for that field.
                 switch (IR_Watch_Hz.SelectedIndex)
                 {
                     case 0:
-                        regular_pass += "8CA0"; break;
+                        frame += "8CA0"; break;
                     case 1:
-                        regular_pass += "9470"; break;
+                        frame += "9470"; break;
                     case 2:
-                        regular_pass += "9C40"; break;
+                        frame += "9C40"; break;
                 }
                 switch (IR_Watch_Duty.SelectedIndex)
                 {
                     case 0:
-                        regular_pass += "03"; break;
+                        frame += "03"; break;
                     case 1:
-                        regular_pass += "02"; break;
+                        frame += "02"; break;
                     case 2:
-                        regular_pass += "01"; break;
+                        frame += "01"; break;
                 }
-                regular_pass += regular_str2;
-                if (!runout_flag)
+                frame += key_code;
+                if (!stop_flag)
                 {
-                    byte[] sr = new byte[1];
+                    byte[] one_byte = new byte[1];
                     if (UART_OpenFLAG)
                     {
                         try
                         {
-                            int SendlengthTemp;
-                            string sttr = regular_pass;
-                            string strPattern = @"\s";//可匹配任何空白字符
-                            string replacement = "";
-                            Regex rg = new Regex(strPattern);
-                            string simpleW = rg.Replace(sttr, replacement);
+                            int byte_count;
+                            string frame_hex = Regex.Replace(frame, @"\s", "");//可匹配任何空白字符
                             // Each pair of hex digits becomes one byte, written one Write call at
                             // a time. For example, "BB01" + "9470" + "03" + "00FF12ED" is 18
                             // digits, sent as 9 bytes.
-                            SendlengthTemp = (simpleW.Length - simpleW.Length % 2) / 2;
-                            for (int i = 0; i < SendlengthTemp; i++)
+                            byte_count = (frame_hex.Length - frame_hex.Length % 2) / 2;
+                            for (int i = 0; i < byte_count; i++)
                             {
                                 // A non-hex character throws here. Bytes already written stay
                                 // sent, and the empty catch drops the rest.
-                                sr[0] = Convert.ToByte(simpleW.Substring(i * 2, 2), 16);
-                                sp.Write(sr, 0, 1);
+                                one_byte[0] = Convert.ToByte(frame_hex.Substring(i * 2, 2), 16);
+                                sp.Write(one_byte, 0, 1);
                             }
                             // With an odd digit count, the last single digit is sent as a byte of
                             // its own, with that value in its low four bits.
-                            if (simpleW.Length % 2 != 0)
+                            if (frame_hex.Length % 2 != 0)
                             {
-                                sr[0] = Convert.ToByte(simpleW.Substring(simpleW.Length - 1, 1), 16);
-                                sp.Write(sr, 0, 1);
-                                SendlengthTemp++;
+                                one_byte[0] = Convert.ToByte(frame_hex.Substring(frame_hex.Length - 1, 1), 16);
+                                sp.Write(one_byte, 0, 1);
+                                byte_count++;
                             }
                         }
                         catch { }
@@ -822,15 +813,15 @@ namespace IR_Analysis_Application
                 // If fm is set, that form is closed first. The new form is not stored in fm here.
                 if (fm == null)
                 {
-                    Form4 ss = new Form4();
-                    ss.Show();
+                    Form4 layout = new Form4();
+                    layout.Show();
                 }
                 else
                 {
                     fm.Close();
                     fm = null;
-                    Form4 ss = new Form4();
-                    ss.Show();
+                    Form4 layout = new Form4();
+                    layout.Show();
                 }
             }
             else if (MCU_Package_Key.SelectedIndex == 1)
@@ -845,15 +836,15 @@ namespace IR_Analysis_Application
                 }
                 if (fm == null)
                 {
-                    Form5 ss = new Form5();
-                    ss.Show();
+                    Form5 layout = new Form5();
+                    layout.Show();
                 }
                 else
                 {
                     fm.Close();
                     fm = null;
-                    Form5 ss = new Form5();
-                    ss.Show();
+                    Form5 layout = new Form5();
+                    layout.Show();
                 }
             }
         }
@@ -887,8 +878,8 @@ namespace IR_Analysis_Application
 
         private void IR_Watch_30Keys_DataChange(object sender, EventArgs e)
         {
-            GroupBox temp;
-            TextBox temp2;
+            GroupBox group;
+            TextBox keyBox;
             int num = 0;
             // The send list is rebuilt from all 30 key boxes on every change.
             IRWatch_SendData.Items.Clear();
@@ -896,25 +887,25 @@ namespace IR_Analysis_Application
             {
                 if (control1 is GroupBox)
                 {
-                    temp = (GroupBox)control1;
-                    foreach (Control control2 in temp.Controls)
+                    group = (GroupBox)control1;
+                    foreach (Control control2 in group.Controls)
                     {
                         if (control2 is TextBox)
                         {
-                            temp2 = (TextBox)control2;
+                            keyBox = (TextBox)control2;
                             // The digits in the box name, 1 to 30, give the array slot num-1. An
                             // emptied box sets its slot to null, so it drops out of the list.
-                            num = Convert.ToInt32(Regex.Replace(temp2.Name, "[^0-9]+", ""));
-                            if (temp2.Text != "") IRWatch_30KeyData[num - 1] = temp2.Text;
+                            num = Convert.ToInt32(Regex.Replace(keyBox.Name, "[^0-9]+", ""));
+                            if (keyBox.Text != "") IRWatch_30KeyData[num - 1] = keyBox.Text;
                             else IRWatch_30KeyData[num - 1] = null;
                         }
                     }
                 }
             }
-            for (int D = 0; D < 30; D++)
+            for (int i = 0; i < IRWatch_30KeyData.Length; i++)
             {
-                if (IRWatch_30KeyData[D] != null)
-                    IRWatch_SendData.Items.Add("按键" + (D+1) + ": " + IRWatch_30KeyData[D]);
+                if (IRWatch_30KeyData[i] != null)
+                    IRWatch_SendData.Items.Add("按键" + (i+1) + ": " + IRWatch_30KeyData[i]);
             }
         }
 

@@ -39,8 +39,8 @@ namespace IR_Analysis_Application
         //子窗口：按键布局（Form4/Form5）、使用说明（Form2）、关于（Form3）
         public static Form fm;
         public static string[] juzhen_state = new string[13];
-        public static Form User_data_OpenFLAG;
-        public static Form About_OpenFLAG;
+        public static Form User_data_Form;
+        public static Form About_Form;
         #endregion
 
         public Form1()
@@ -334,7 +334,7 @@ namespace IR_Analysis_Application
                 // after it is ignored.
                 if ("CU_Package_Lis" == Search_string(InforMation_Before[7], "-M", "t：")) { MCU_Package_List.SelectedIndex = Convert.ToInt32(Search_string(InforMation_Before[7], "t：", "-")); }
 
-                int number_1;
+                int number;
                 ComboBox comboBox;
                 CheckBox checkBox;
                 TextBox textBox;
@@ -370,8 +370,8 @@ namespace IR_Analysis_Application
                         // Scan-line combos carry their line number in the name, between
                         // "ne" and "_S". IndexOf returns -1 for a saved pin that is not in
                         // the list, which clears the selection.
-                        number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                        comboBox.SelectedIndex = comboBox.Items.IndexOf(S08_IO_Data[number_1]);
+                        number = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
+                        comboBox.SelectedIndex = comboBox.Items.IndexOf(S08_IO_Data[number]);
                         // The handler is called with null sender and args after each
                         // assignment, so it must not read them.
                         Line_S08_SelectedIndexChanged(null, null);
@@ -386,10 +386,10 @@ namespace IR_Analysis_Application
                             if (control1 is CheckBox)
                             {
                                 checkBox = (CheckBox)control1;
-                                number_1 = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
+                                number = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
                                 // Only the exact text "0" unchecks the key; any other
                                 // value, including empty, checks it.
-                                if (S08_KeyEn[number_1] == "0")
+                                if (S08_KeyEn[number] == "0")
                                 {
                                     checkBox.Checked = false;
                                 }
@@ -412,8 +412,8 @@ namespace IR_Analysis_Application
                     if (control is ComboBox)
                     {
                         comboBox = (ComboBox)control;
-                        number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                        comboBox.SelectedIndex = comboBox.Items.IndexOf(S16_IO_Data[number_1]);
+                        number = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
+                        comboBox.SelectedIndex = comboBox.Items.IndexOf(S16_IO_Data[number]);
                         Line_S16_SelectedIndexChanged(null, null);
                     }
                 }
@@ -426,8 +426,8 @@ namespace IR_Analysis_Application
                             if (control1 is CheckBox)
                             {
                                 checkBox = (CheckBox)control1;
-                                number_1 = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
-                                if (S16_KeyEn[number_1] == "0")
+                                number = Convert.ToInt32(Search_string(checkBox.Name, "ey", "_C"));
+                                if (S16_KeyEn[number] == "0")
                                 {
                                     checkBox.Checked = false;
                                 }
@@ -465,17 +465,17 @@ namespace IR_Analysis_Application
 
             // Runs before the KeyEn and Code_Value arrays are written out below.
             Save_KeyData(false);
-            int number_1;
+            int number;
             ComboBox comboBox;
             foreach (Control control in ScanLine_Setting.Controls)
             {
                 if (control is ComboBox)
                 {
                     comboBox = (ComboBox)control;
-                    number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
+                    number = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
                     // Convert.ToString turns a null SelectedItem into an empty string, so an
                     // unselected line saves the same as the blank entry.
-                    S08_IO_Data[number_1] = Convert.ToString(comboBox.SelectedItem);
+                    S08_IO_Data[number] = Convert.ToString(comboBox.SelectedItem);
                 }
             }
             foreach (Control control in ScanLine_Setting2.Controls)
@@ -483,8 +483,8 @@ namespace IR_Analysis_Application
                 if (control is ComboBox)
                 {
                     comboBox = (ComboBox)control;
-                    number_1 = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
-                    S16_IO_Data[number_1] = Convert.ToString(comboBox.SelectedItem);
+                    number = Convert.ToInt32(Search_string(comboBox.Name, "ne", "_S"));
+                    S16_IO_Data[number] = Convert.ToString(comboBox.SelectedItem);
                 }
             }
             // Index 0 is never written or read; entries are numbered from 1 in both
@@ -550,12 +550,12 @@ namespace IR_Analysis_Application
         #region 软件协助
         private void 使用说明ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Both branches open a new Form2. A window held in User_data_OpenFLAG is closed and
+            // Both branches open a new Form2. A window held in User_data_Form is closed and
             // cleared first.
-            if (User_data_OpenFLAG != null)
+            if (User_data_Form != null)
             {
-                User_data_OpenFLAG.Close();
-                User_data_OpenFLAG = null;
+                User_data_Form.Close();
+                User_data_Form = null;
                 Form2 MyForm = new Form2();
                 MyForm.Show();
             }
@@ -568,11 +568,11 @@ namespace IR_Analysis_Application
 
         private void 关于ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Same pattern as the help window, using About_OpenFLAG and Form3.
-            if (About_OpenFLAG != null)
+            // Same pattern as the help window, using About_Form and Form3.
+            if (About_Form != null)
             {
-                About_OpenFLAG.Close();
-                About_OpenFLAG = null;
+                About_Form.Close();
+                About_Form = null;
                 Form3 MyForm = new Form3();
                 MyForm.Show();
             }
@@ -606,8 +606,8 @@ namespace IR_Analysis_Application
             // GB2312 keeps the Chinese comments in the generated source in that encoding.
             TextWriter tw = new StreamWriter(path, false, Encoding.GetEncoding("GB2312"));
 
-            tw.WriteLine("/*本工程由IRGT V" + IR_Analysis_Application.Properties.Settings.Default.APP_Version + "生成*/");
-            tw.WriteLine("/*日期：" + System.DateTime.Now.ToString() + "*/");
+            tw.WriteLine("/*本工程由IRGT V" + Properties.Settings.Default.APP_Version + "生成*/");
+            tw.WriteLine("/*日期：" + DateTime.Now.ToString() + "*/");
             tw.WriteLine("#include\t\"extern.h\"");
             tw.WriteLine("#include\t\"IR_Send.srt\"");
             tw.WriteLine("");

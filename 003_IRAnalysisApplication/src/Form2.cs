@@ -12,12 +12,12 @@ namespace IR_Analysis_Application
         // 加载该窗口时的操作
         private void Form2_Load(object sender, EventArgs e)
         {
-            Form1.User_data_OpenFLAG = this;    // 打开时将该窗口的引用传递给Form1
+            Form1.User_data_Form = this;    // 打开时将该窗口的引用传递给Form1
         }
         // 关闭窗口时清空引用对象
         private void Form2_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Form1.User_data_OpenFLAG = null;
+            Form1.User_data_Form = null;
         }
     }
 }

@@ -12,13 +12,13 @@ namespace IR_Analysis_Application
         // 加载该窗口时的操作
         private void Form3_Load(object sender, EventArgs e)
         {
-            Form1.About_OpenFLAG = this;    // 打开时将该窗口的引用传递给Form1
+            Form1.About_Form = this;    // 打开时将该窗口的引用传递给Form1
             Version_Label.Text = "IRGT V" + Properties.Settings.Default.APP_Version;
         }
         // 关闭窗口时清空引用对象
         private void Form3_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Form1.About_OpenFLAG = null;
+            Form1.About_Form = null;
         }
     }
 }

@@ -244,17 +244,17 @@ namespace IR_Analysis_Application.Tests
         public void HelpAndAboutReplaceTheOpenWindow()
         {
             Call(Form, "使用说明ToolStripMenuItem_Click", null, EventArgs.Empty);
-            Form help = Form1.User_data_OpenFLAG;
+            Form help = Form1.User_data_Form;
             Assert.IsType<Form2>(help);
             Call(Form, "使用说明ToolStripMenuItem_Click", null, EventArgs.Empty);
             Assert.True(help.IsDisposed);
-            Assert.NotSame(help, Form1.User_data_OpenFLAG);
-            Form1.User_data_OpenFLAG.Close();
-            Assert.Null(Form1.User_data_OpenFLAG);
+            Assert.NotSame(help, Form1.User_data_Form);
+            Form1.User_data_Form.Close();
+            Assert.Null(Form1.User_data_Form);
 
             Call(Form, "关于ToolStripMenuItem_Click", null, EventArgs.Empty);
-            Assert.Equal("IRGT V1.0", Get<Label>(Form1.About_OpenFLAG, "Version_Label").Text);
-            Form1.About_OpenFLAG.Close();
+            Assert.Equal("IRGT V1.0", Get<Label>(Form1.About_Form, "Version_Label").Text);
+            Form1.About_Form.Close();
         }
     }
 }
