@@ -10,16 +10,16 @@ namespace MiniC.CodeAssistant.Execute
         /// <summary>
         /// Throws if any extracted file already exists.
         /// </summary>
-        public void UnZip(String TargetPath, String dirEcgPath)
+        public void UnZip(String zipPath, String folderPath)
         {
             //解壓縮ECG檔
-            ZipFile.ExtractToDirectory(TargetPath, dirEcgPath);
+            ZipFile.ExtractToDirectory(zipPath, folderPath);
         }
 
-        public void CreatZip(String TargetPath, String dirEcgPath)
+        public void CreatZip(String folderPath, String zipPath)
         {
             // Throws if the archive file already exists.
-            ZipFile.CreateFromDirectory(TargetPath, dirEcgPath);
+            ZipFile.CreateFromDirectory(folderPath, zipPath);
         }
 
         public void RunIDE(String file)
@@ -51,22 +51,22 @@ namespace MiniC.CodeAssistant.Execute
         private string GetLocalIDE()
         {
             String LargestVersion_folder = "";
-            String Inspired_root = "C:\\PADAUK_Tool";
-            if (Directory.Exists(Inspired_root) && Directory.GetDirectories(Inspired_root).Length > 0)
+            String IDE_root = "C:\\PADAUK_Tool";
+            if (Directory.Exists(IDE_root) && Directory.GetDirectories(IDE_root).Length > 0)
             {
                 //找到最大版本號的
 
-                String[] dirs = Directory.GetDirectories(Inspired_root);
+                String[] dirs = Directory.GetDirectories(IDE_root);
                 for(int i=0;i<dirs.Length;i++)
                 {
                     DirectoryInfo dir = new DirectoryInfo(dirs[i]);
                     // Strips the root and its separator, leaving only the folder name.
-                    String name = dirs[i].Remove(0, Inspired_root.Length + 1);
-                    Double Check;
+                    String name = dirs[i].Remove(0, IDE_root.Length + 1);
+                    Double version;
                     // A folder qualifies only if it holds "FPPA IDE.exe" and its first four
                     // characters parse as a number; each match overwrites the last, so the final
                     // match in enumeration order wins.
-                    if (dir.GetFiles("FPPA IDE.exe").Length != 0 && name.Length >= 4 && Double.TryParse(name.Substring(0, 4), out Check))
+                    if (dir.GetFiles("FPPA IDE.exe").Length != 0 && name.Length >= 4 && Double.TryParse(name.Substring(0, 4), out version))
                     {
                         LargestVersion_folder = name;
                     }
@@ -75,7 +75,7 @@ namespace MiniC.CodeAssistant.Execute
             }
             // With no qualifying folder this yields the root followed by an empty segment, which
             // the File.Exists check in RunIDE then rejects.
-            return Inspired_root + "\\" + LargestVersion_folder + "\\" + "FPPA IDE.exe";
+            return IDE_root + "\\" + LargestVersion_folder + "\\" + "FPPA IDE.exe";
         }
     }
 }
