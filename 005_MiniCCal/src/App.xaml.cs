@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using System.Windows.Media.TextFormatting;
-using Microsoft.Win32;
 
 namespace MiniC_Cal
 {

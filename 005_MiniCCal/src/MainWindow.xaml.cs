@@ -575,13 +575,13 @@ namespace MiniC_Cal
                 }
 
                 // A null result means the calculator found no register setting for these inputs.
-                var dxx = objTMXPWM.Cal_TMXB_TMXS(frequency, t, ratio, duty, _f);
-                if (dxx != null)
+                var result = objTMXPWM.Cal_TMXB_TMXS(frequency, t, ratio, duty, _f);
+                if (result != null)
                 {
-                    tb_TMXB.Text = dxx.TMB.ToString();
-                    tb_TMX_S1.Text = dxx.S1.ToString();
-                    tb_TMX_S2.Text = dxx.S2.ToString();
-                    tb_TMX_RealPWMDuty.Text = objTMXPWM.Cal_Duty(ratio, dxx.TMB).ToString();
+                    tb_TMXB.Text = result.TMB.ToString();
+                    tb_TMX_S1.Text = result.S1.ToString();
+                    tb_TMX_S2.Text = result.S2.ToString();
+                    tb_TMX_RealPWMDuty.Text = objTMXPWM.Cal_Duty(ratio, result.TMB).ToString();
                     double _dutyErr;
                     // A duty of 0 would divide by zero in the relative error, so its error is
                     // defined as 0.
@@ -612,7 +612,7 @@ namespace MiniC_Cal
                         tb_TMX_PWMDuty_err.Background = new SolidColorBrush(Colors.White);
                         tb_TMX_PWMDuty_err.Foreground = new SolidColorBrush(Colors.Black);
                     }
-                    tb_TMX_RealFrequency.Text = objTMXPWM.Cal_Frequenty(frequency, ratio, dxx.S1, dxx.S2).ToString();
+                    tb_TMX_RealFrequency.Text = objTMXPWM.Cal_Frequenty(frequency, ratio, result.S1, result.S2).ToString();
                     // A requested frequency of 0 parses successfully and makes this division
                     // produce infinity or NaN.
                     double _frequecyErr = (Math.Abs(Convert.ToDouble(tb_TMX_RealFrequency.Text) - _f) / _f) * 100;
@@ -763,17 +763,17 @@ namespace MiniC_Cal
                 }
                 // Period mode uses a separate calculator entry point. Its TMxS line below has no
                 // resolution field.
-                TMX dxx = objTMXPWM.Cal_TMXB_TMFC(frequency, _f);
-                if (dxx != null)
+                TMX result = objTMXPWM.Cal_TMXB_TMFC(frequency, _f);
+                if (result != null)
                 {
-                    tb_TMXB.Text = dxx.TMB.ToString();
-                    tb_TMX_S1.Text = dxx.S1.ToString();
-                    tb_TMX_S2.Text = dxx.S2.ToString();
+                    tb_TMXB.Text = result.TMB.ToString();
+                    tb_TMX_S1.Text = result.S1.ToString();
+                    tb_TMX_S2.Text = result.S2.ToString();
                     // The duty is shown as exactly 50 with zero error; it is not computed.
                     tb_TMX_RealPWMDuty.Text = "50";
                     tb_TMX_PWMDuty_err.Text = "0";
 
-                    tb_TMX_RealFrequency.Text = objTMXPWM.Cal_TMFC_Real(frequency, dxx).ToString();
+                    tb_TMX_RealFrequency.Text = objTMXPWM.Cal_TMFC_Real(frequency, result).ToString();
                     double _frequecyErr = (Math.Abs(Convert.ToDouble(tb_TMX_RealFrequency.Text) - _f) / _f) * 100;
                     tb_TMX_Frequency_err.Text = Math.Round(_frequecyErr, 2, MidpointRounding.AwayFromZero).ToString();
                     if (_frequecyErr > 1)
@@ -1330,17 +1330,17 @@ namespace MiniC_Cal
 
             // Returns the prescaler P, divider K, counter bound CB10_1 and duty split DB10_1 plus
             // DB0, or null when no combination fits.
-            PWMGX dxx = objPWMGXPWM.Cal_PWMGCUB(_f, frequency, timer, series, duty);
-            if (dxx != null)
+            PWMGX result = objPWMGXPWM.Cal_PWMGCUB(_f, frequency, timer, series, duty);
+            if (result != null)
             {
-                tb_PWMG_P.Text = dxx.P.ToString();
-                tb_PWMG_K.Text = dxx.K.ToString();
-                tb_PWMG_CB10_1.Text = dxx.CB10_1.ToString();
+                tb_PWMG_P.Text = result.P.ToString();
+                tb_PWMG_K.Text = result.K.ToString();
+                tb_PWMG_CB10_1.Text = result.CB10_1.ToString();
 
-                tb_PWMG_DB0.Text = dxx.DB0.ToString();
-                tb_PWMG_DB10_1.Text = dxx.DB10_1.ToString();
+                tb_PWMG_DB0.Text = result.DB0.ToString();
+                tb_PWMG_DB10_1.Text = result.DB10_1.ToString();
 
-                tb_PWMG_RealFrequency.Text = objPWMGXPWM.Cal_RealFrequency(_f, timer, series, dxx.P, dxx.K, dxx.CB10_1).ToString();
+                tb_PWMG_RealFrequency.Text = objPWMGXPWM.Cal_RealFrequency(_f, timer, series, result.P, result.K, result.CB10_1).ToString();
                 double _frequecyErr = (Math.Abs(Convert.ToDouble(tb_PWMG_RealFrequency.Text) - frequency) / frequency) * 100;
                 tb_PWMG_Frequency_err.Text = Math.Round(_frequecyErr, 2, MidpointRounding.AwayFromZero).ToString();
                 if (_frequecyErr > 1)
@@ -1357,7 +1357,7 @@ namespace MiniC_Cal
                     tb_PWMG_Frequency_err.Background = new SolidColorBrush(Colors.White);
                     tb_PWMG_Frequency_err.Foreground = new SolidColorBrush(Colors.Black);
                 }
-                tb_PWMG_RealPWMDuty.Text = objPWMGXPWM.Cal_RealDuty(dxx.DB10_1, dxx.DB0, dxx.CB10_1).ToString();
+                tb_PWMG_RealPWMDuty.Text = objPWMGXPWM.Cal_RealDuty(result.DB10_1, result.DB0, result.CB10_1).ToString();
                 // The duty error is relative to the requested percentage, which the check above
                 // guarantees is greater than 0.
                 double _dutyErr = (Math.Abs(Convert.ToDouble(tb_PWMG_RealPWMDuty.Text) - Convert.ToDouble(tb_PWMG_PWMDuty.Text)) / Convert.ToDouble(tb_PWMG_PWMDuty.Text)) * 100;
@@ -1426,18 +1426,18 @@ namespace MiniC_Cal
                     // register, which is padded to 8 digits with an underscore after four. For
                     // example, 5 gives "00000101", so the low register takes "01" and the high
                     // register takes "0000_0001".
-                    string _temp = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
+                    string _dbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
                     // The two low DB bits replace positions 2 and 3, the first two digits after
                     // "0b".
-                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _temp.Substring(_temp.Length - 2, 2));
-                    PWMGDTH = PWMGDTH + _temp.Substring(0, _temp.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _dbBits.Substring(_dbBits.Length - 2, 2));
+                    PWMGDTH = PWMGDTH + _dbBits.Substring(0, _dbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("PWMG0DTL = " + PWMGDTL + ";\r\n");
                     _sbd.Append("PWMG0DTH = " + PWMGDTH + ";\r\n");
                     // CB10_1 is split the same way as DB10_1, with its two low bits going to the
                     // first digits of the CUBL template.
-                    string _temp1 = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _temp1.Substring(_temp1.Length - 2, 2));
-                    PWMGCUBH = PWMGCUBH + _temp1.Substring(0, _temp1.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _cbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _cbBits.Substring(_cbBits.Length - 2, 2));
+                    PWMGCUBH = PWMGCUBH + _cbBits.Substring(0, _cbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("PWMG0CUBL = " + PWMGCUBL + ";\r\n");
                     _sbd.Append("PWMG0CUBH = " + PWMGCUBH + ";");
                     tb_PWMGX_Code.Text = _sbd.ToString();
@@ -1474,14 +1474,14 @@ namespace MiniC_Cal
                     {
                         PWMGDTL = PWMGDTL.Remove(4, 1).Insert(4, "1");
                     }
-                    string _temp = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _temp.Substring(_temp.Length - 2, 2));
-                    PWMGDTH = PWMGDTH + _temp.Substring(0, _temp.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _dbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _dbBits.Substring(_dbBits.Length - 2, 2));
+                    PWMGDTH = PWMGDTH + _dbBits.Substring(0, _dbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("PWMG1DTL = " + PWMGDTL + ";\r\n");
                     _sbd.Append("PWMG1DTH = " + PWMGDTH + ";\r\n");
-                    string _temp1 = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _temp1.Substring(_temp1.Length - 2, 2));
-                    PWMGCUBH = PWMGCUBH + _temp1.Substring(0, _temp1.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _cbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _cbBits.Substring(_cbBits.Length - 2, 2));
+                    PWMGCUBH = PWMGCUBH + _cbBits.Substring(0, _cbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("PWMG1CUBL = " + PWMGCUBL + ";\r\n");
                     _sbd.Append("PWMG1CUBH = " + PWMGCUBH + ";");
                     tb_PWMGX_Code.Text = _sbd.ToString();
@@ -1518,14 +1518,14 @@ namespace MiniC_Cal
                     {
                         PWMGDTL = PWMGDTL.Remove(4, 1).Insert(4, "1");
                     }
-                    string _temp = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _temp.Substring(_temp.Length - 2, 2));
-                    PWMGDTH = PWMGDTH + _temp.Substring(0, _temp.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _dbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _dbBits.Substring(_dbBits.Length - 2, 2));
+                    PWMGDTH = PWMGDTH + _dbBits.Substring(0, _dbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("PWMG2DTL = " + PWMGDTL + ";\r\n");
                     _sbd.Append("PWMG2DTH = " + PWMGDTH + ";\r\n");
-                    string _temp1 = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _temp1.Substring(_temp1.Length - 2, 2));
-                    PWMGCUBH = PWMGCUBH + _temp1.Substring(0, _temp1.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _cbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _cbBits.Substring(_cbBits.Length - 2, 2));
+                    PWMGCUBH = PWMGCUBH + _cbBits.Substring(0, _cbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("PWMG2CUBL = " + PWMGCUBL + ";\r\n");
                     _sbd.Append("PWMG2CUBH = " + PWMGCUBH + ";");
                     tb_PWMGX_Code.Text = _sbd.ToString();
@@ -1566,14 +1566,14 @@ namespace MiniC_Cal
                     {
                         PWMGDTL = PWMGDTL.Remove(4, 1).Insert(4, "1");
                     }
-                    string _temp = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _temp.Substring(_temp.Length - 2, 2));
-                    PWMGDTH = PWMGDTH + _temp.Substring(0, _temp.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _dbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _dbBits.Substring(_dbBits.Length - 2, 2));
+                    PWMGDTH = PWMGDTH + _dbBits.Substring(0, _dbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("LPWMG0DTL = " + PWMGDTL + ";\r\n");
                     _sbd.Append("LPWMG0DTH = " + PWMGDTH + ";\r\n");
-                    string _temp1 = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _temp1.Substring(_temp1.Length - 2, 2));
-                    PWMGCUBH = PWMGCUBH + _temp1.Substring(0, _temp1.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _cbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _cbBits.Substring(_cbBits.Length - 2, 2));
+                    PWMGCUBH = PWMGCUBH + _cbBits.Substring(0, _cbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     // The LPWMG channels share one LPWMGCUBL/LPWMGCUBH pair, so every LPWMG choice
                     // writes the same bound registers.
                     _sbd.Append("LPWMGCUBL = " + PWMGCUBL + ";\r\n");
@@ -1613,14 +1613,14 @@ namespace MiniC_Cal
                     {
                         PWMGDTL = PWMGDTL.Remove(4, 1).Insert(4, "1");
                     }
-                    string _temp = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _temp.Substring(_temp.Length - 2, 2));
-                    PWMGDTH = PWMGDTH + _temp.Substring(0, _temp.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _dbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _dbBits.Substring(_dbBits.Length - 2, 2));
+                    PWMGDTH = PWMGDTH + _dbBits.Substring(0, _dbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("LPWMG1DTL = " + PWMGDTL + ";\r\n");
                     _sbd.Append("LPWMG1DTH = " + PWMGDTH + ";\r\n");
-                    string _temp1 = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _temp1.Substring(_temp1.Length - 2, 2));
-                    PWMGCUBH = PWMGCUBH + _temp1.Substring(0, _temp1.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _cbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _cbBits.Substring(_cbBits.Length - 2, 2));
+                    PWMGCUBH = PWMGCUBH + _cbBits.Substring(0, _cbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("LPWMGCUBL = " + PWMGCUBL + ";\r\n");
                     _sbd.Append("LPWMGCUBH = " + PWMGCUBH + ";");
                     tb_PWMGX_Code.Text = _sbd.ToString();
@@ -1657,14 +1657,14 @@ namespace MiniC_Cal
                     {
                         PWMGDTL = PWMGDTL.Remove(4, 1).Insert(4, "1");
                     }
-                    string _temp = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _temp.Substring(_temp.Length - 2, 2));
-                    PWMGDTH = PWMGDTH + _temp.Substring(0, _temp.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _dbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_DB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGDTL = PWMGDTL.Remove(2, 2).Insert(2, _dbBits.Substring(_dbBits.Length - 2, 2));
+                    PWMGDTH = PWMGDTH + _dbBits.Substring(0, _dbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("LPWMG2DTL = " + PWMGDTL + ";\r\n");
                     _sbd.Append("LPWMG2DTH = " + PWMGDTH + ";\r\n");
-                    string _temp1 = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
-                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _temp1.Substring(_temp1.Length - 2, 2));
-                    PWMGCUBH = PWMGCUBH + _temp1.Substring(0, _temp1.Length - 2).PadLeft(8, '0').Insert(4, "_");
+                    string _cbBits = Convert.ToString(Convert.ToInt32(tb_PWMG_CB10_1.Text), 2).PadLeft(8, '0');
+                    PWMGCUBL = PWMGCUBL.Remove(2, 2).Insert(2, _cbBits.Substring(_cbBits.Length - 2, 2));
+                    PWMGCUBH = PWMGCUBH + _cbBits.Substring(0, _cbBits.Length - 2).PadLeft(8, '0').Insert(4, "_");
                     _sbd.Append("LPWMGCUBL = " + PWMGCUBL + ";\r\n");
                     _sbd.Append("LPWMGCUBH = " + PWMGCUBH + ";");
                     tb_PWMGX_Code.Text = _sbd.ToString();

@@ -33,8 +33,7 @@ namespace MiniC_Cal
             //最小値判定
             if (tmfc < 2)
             {
-                R = null;
-                return R;//周波数が高すぎ
+                return null;//周波数が高すぎ
             }
 
 
@@ -57,8 +56,7 @@ namespace MiniC_Cal
 
                 if (tmfc > 1024)
                 {
-                    R = null;
-                    return R;//周波数が低すぎ
+                    return null;//周波数が低すぎ
                 }
 
                 //CB10_1設定（8-1023）
@@ -94,8 +92,7 @@ namespace MiniC_Cal
                 tmfc = tmfc / R.K;
                 if (tmfc > 1024)
                 {
-                    R = null;
-                    return R;//周波数が低すぎ
+                    return null;//周波数が低すぎ
                 }
 
                 //CB10_1設定（8-1023）
@@ -163,11 +160,11 @@ namespace MiniC_Cal
             if (serie == Series.LPWMGx)
             {
                 // LPWMGx has no K divider, so K is ignored here.
-                tmfc = (clock / (P * (CB + 1)));
+                tmfc = clock / (P * (CB + 1));
             }
             else
             {
-                tmfc = (clock / (P * K * (CB + 1)));
+                tmfc = clock / (P * K * (CB + 1));
             }
             return Math.Round(tmfc, 4, MidpointRounding.AwayFromZero);
         }

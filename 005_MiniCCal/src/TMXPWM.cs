@@ -41,8 +41,7 @@ namespace MiniC_Cal
             // span, so null is returned.
             if (cal < 1)
             {
-                R = null;
-                return R;//周波数が高すぎ
+                return null;//周波数が高すぎ
             }
 
             // Tries prescalers 1, 4, 16 and 64 in order and takes the first one that leaves a
@@ -86,8 +85,7 @@ namespace MiniC_Cal
             //最小値判定
             if (TMFC < 1)
             {
-                R = null;
-                return R;//周波数が高すぎ
+                return null;//周波数が高すぎ
             }
 
 
@@ -206,8 +204,8 @@ namespace MiniC_Cal
         /// <returns></returns>
         public double Cal_Frequenty(double Clock, double Ratio, double S1, double S2)
         {
-            double frquency = Math.Pow(2, Ratio);
-            return Math.Round(Clock / (frquency * S1 * S2), 4, MidpointRounding.AwayFromZero);
+            double cal_tmb = Math.Pow(2, Ratio);
+            return Math.Round(Clock / (cal_tmb * S1 * S2), 4, MidpointRounding.AwayFromZero);
         }
 
     }
