@@ -603,7 +603,7 @@ namespace SP_assistant
         /// <summary>
         /// Data storage and display
         /// </summary>
-        public void AddData(int[] dada)
+        public void AddData(int[] values)
         {
             //Do not sample return
             if (IsSign == false)
@@ -621,21 +621,21 @@ namespace SP_assistant
                 InitChart();
             }
 
-            // dada is read at indices 0 to 3, and only where MainForm.AnaSign is set.
+            // values are read at indices 0 to 3, and only where MainForm.AnaSign is set.
             for (int i = 0; i < 4; i++)
             {
                 if (MainForm.AnaSign[i])
                 {
                     if (AutoZoom == true)      //Automatic scaling
                     {
-                        if (dada[i] > Y_MaxNum)
+                        if (values[i] > Y_MaxNum)
                         {
                             // Integer division by 100 drops the last two digits before two
                             // hundreds are added, leaving more than 100 and at most 200 units of
                             // headroom. For example, 12345 gives (123 + 2) * 100 = 12500, and
                             // 12399 also gives 12500. The maximum only ever grows here, and the
                             // minimum is left alone.
-                            Y_MaxNum = (dada[i] / 100 + 2) * 100;
+                            Y_MaxNum = (values[i] / 100 + 2) * 100;
                             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
                             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;                    // 'Y' axis lower limit
                             gChart.ChartAreas[0].AxisY.Maximum = Y_MaxNum;                    // 'Y' axis upper limit
@@ -646,7 +646,7 @@ namespace SP_assistant
                     // channels flagged in MainForm.AnaSign, so a checked series whose channel is
                     // not flagged keeps plotting its previous value, which is 0 until a value
                     // arrives.
-                    ReDatas[i] = dada[i];
+                    ReDatas[i] = values[i];
                 }
             }
 

@@ -37,7 +37,7 @@ namespace SP_assistant.Common
         private string IniReadValue(string Section, string Key)
         {
             StringBuilder temp = new StringBuilder(500);
-            int i = GetPrivateProfileString(Section, Key, "", temp, 500, inipath);
+            GetPrivateProfileString(Section, Key, "", temp, 500, inipath);
             return temp.ToString();
         }
 
