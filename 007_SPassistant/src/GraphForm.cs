@@ -90,9 +90,9 @@ namespace SP_assistant
             gChart.Series.Clear();
             for (int i = 0; i < 4 ; i++)
             {
-                Series sTest = new Series();
-                sTest.ChartArea = "T1";
-                gChart.Series.Add(sTest);
+                Series series = new Series();
+                series.ChartArea = "T1";
+                gChart.Series.Add(series);
             }
             // do not change the order
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;
@@ -219,11 +219,11 @@ namespace SP_assistant
         private void btn_TurnSmall_Click(object sender, EventArgs e)
         {
             // An empty value counts as 0 and changes nothing.
-            int.TryParse(tb_TurnValue.Text, out int nubmer);
+            int.TryParse(tb_TurnValue.Text, out int step);
 
             // Widens the range by the value at both ends, refused if the minimum would go below
             // zero. E.g. 1000..9000 with 500 gives 500..9500, interval 900.
-            if ((Y_MinNum - nubmer) < 0)
+            if ((Y_MinNum - step) < 0)
             {
                 if (Program.SetZh_cn)
                 {
@@ -235,8 +235,8 @@ namespace SP_assistant
                 return;
             }
 
-            Y_MinNum -= nubmer;
-            Y_MaxNum += nubmer;
+            Y_MinNum -= step;
+            Y_MaxNum += step;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
 
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;
@@ -246,11 +246,11 @@ namespace SP_assistant
 
         private void btn_TurnLarge_Click(object sender, EventArgs e)
         {
-            int.TryParse(tb_TurnValue.Text, out int nubmer);
+            int.TryParse(tb_TurnValue.Text, out int step);
             // Narrows the range by the value at both ends. Refusing when range <= 2 * value keeps
             // it positive: 0..10000 with 5000 is refused, with 1000 gives 1000..9000, interval
             // 800.
-            if ((Y_MaxNum - Y_MinNum) <= (nubmer * 2))
+            if ((Y_MaxNum - Y_MinNum) <= (step * 2))
             {
                 if (Program.SetZh_cn)
                 {
@@ -261,8 +261,8 @@ namespace SP_assistant
                 MessageBox.Show("Fine tuning value is too large!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            Y_MinNum += nubmer;
-            Y_MaxNum -= nubmer;
+            Y_MinNum += step;
+            Y_MaxNum -= step;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
 
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;
@@ -325,18 +325,18 @@ namespace SP_assistant
 
         private void btn_TurnUp_Click(object sender, EventArgs e)
         {
-            int.TryParse(tb_TurnValue.Text, out int nubmer);
+            int.TryParse(tb_TurnValue.Text, out int step);
 
             // Moves both bounds down by the value, refused if the minimum would go below zero. The
             // range and interval stay the same.
-            if ((Y_MinNum - nubmer) < 0)
+            if ((Y_MinNum - step) < 0)
             {
                 MessageBox.Show("Invalid setting!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            Y_MinNum -= nubmer;
-            Y_MaxNum -= nubmer;
+            Y_MinNum -= step;
+            Y_MaxNum -= step;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
 
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;
@@ -347,9 +347,9 @@ namespace SP_assistant
         private void btn_TurnDown_Click(object sender, EventArgs e)
         {
             // Moves both bounds up by the value; the range and interval stay the same.
-            int.TryParse(tb_TurnValue.Text, out int nubmer);
-            Y_MinNum +=  nubmer;
-            Y_MaxNum +=  nubmer;
+            int.TryParse(tb_TurnValue.Text, out int step);
+            Y_MinNum +=  step;
+            Y_MaxNum +=  step;
             Y_Interval = (Y_MaxNum - Y_MinNum) / 10;
 
             gChart.ChartAreas[0].AxisY.Minimum = Y_MinNum;
@@ -360,8 +360,8 @@ namespace SP_assistant
         /// <summary>
         /// add a group of data
         /// </summary>
-        /// <param name="dada"></param>
-        public void AddData(int[] dada)
+        /// <param name="values"></param>
+        public void AddData(int[] values)
         {
             // Paused groups are dropped, not buffered.
             if (!IsSign)
@@ -375,10 +375,10 @@ namespace SP_assistant
             // add the data according to sign
             for (int i = 0; i < 4 ; i++)
             {
-                // Storing follows MainForm.AnaSign. dada must hold at least four entries.
+                // Storing follows MainForm.AnaSign. values must hold at least four entries.
                 if (MainForm.AnaSign[i])
                 {
-                    ReDatas[i].Add(dada[i]);
+                    ReDatas[i].Add(values[i]);
                     ReLocas[i].Add(Record);
                 }
             }

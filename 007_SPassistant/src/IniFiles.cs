@@ -58,7 +58,7 @@ namespace SP_assistant
             StringBuilder temp = new StringBuilder(500);
             // Values longer than the 500-character buffer come back cut short. A missing key
             // returns the default "", so it reads the same as an empty value.
-            int i = GetPrivateProfileString(Section, Key, "", temp, 500, this.inipath);
+            GetPrivateProfileString(Section, Key, "", temp, 500, this.inipath);
             return temp.ToString();
         }
 
