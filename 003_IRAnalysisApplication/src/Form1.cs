@@ -18,8 +18,6 @@ namespace IR_Analysis_Application
         string[] S16_IO_Data = new string[13];
         string[] S16_KeyEn = Enumerable.Repeat("0", 67).ToArray();
         string[] S16_Code_Value = Enumerable.Repeat("", 67).ToArray();
-        string[] S08_ScanLine_Data = new string[7];
-        string[] S16_ScanLine_Data = new string[13];
         bool Project_GenerateErr_FLAG = false;
         string default_Title;
         bool S08_ALLKey_ON_FLAG = false;
