@@ -525,7 +525,7 @@ namespace IR_Analysis_Application
                 string[] keyData = new string[Get_Value.Length];
                 #region 将字符串反向转存
                 // After reversing, keyData[k] holds bit k of the value, with the LSB at index 0.
-                // Example: 0x6 gives "110", so keyData is {"0","1","1"}.
+                // Example: 0x6 gives "0110", so keyData is {"0","1","1","0"}.
                 for (int i = 0, j = Get_Value.Length; i < Get_Value.Length; i++)
                 {
                     keyData[--j] = Get_Value.Substring(i, 1);

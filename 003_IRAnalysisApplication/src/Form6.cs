@@ -74,7 +74,8 @@ namespace IR_Analysis_Application
 
                     // 将String格式文本2进制数据转换为String数组元素
                     string[] codeString = new string[format2.Length];
-                    // Reversed so codeString[i] is bit i: "6" gives "110", stored as {"0","1","1"}.
+                    // Reversed so codeString[i] is bit i: "6" gives "0110", stored as
+                    // {"0","1","1","0"}.
                     int codeIndex = format2.Length - 1;
                     for (int i = 0; i < format2.Length; i++)
                     {
